@@ -1,5 +1,3 @@
-using belbenor;
-
 namespace MivoVex.UI
 {
     partial class CustomerArrearsSummaryForm

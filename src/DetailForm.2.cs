@@ -5,25 +5,13 @@ using System.Windows.Forms;
 using System.Management;
 #endregion
 #region 自定义文件命名空间
-using MivoVex.DAO.DbHelperSQL;
-using MivoVex.BLL;
 using MivoVex.UI;
-using MivoVex.LogicClass;
-using MivoVex.UI.ReportViews;
 #endregion
 
 namespace MivoVex.UI
 {
     public partial  class DetailForm : Form
     {
-        /// <summary>
-        /// Shared column specs for FormHelper.dgvSumOrAvg, in the form "column|mode|format". Each
-        /// handler clears the list and refills it before use. Because the field is static, every
-        /// DetailForm instance shares it, so one form's specs are only valid until the next handler
-        /// on any form refills them.
-        /// </summary>
-        static ArrayList SumColumnSpecs;
-
         /// <summary>
         /// Handles the picking column and the delete column. It acts only when editMode2 is 1 or 2;
         /// in any other mode, clicking these columns does nothing.

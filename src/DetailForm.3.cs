@@ -126,17 +126,18 @@ namespace MivoVex.UI
                         MessageBox.Show("操作失败：单据号码必须填写，请将信息补充完整！", "小贴士", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         return;
                     }
-                    SaveDan(this, 1);
+                    // SaveDan reports its own failure; nothing is refreshed or locked then.
+                    if (!SaveDan(this, 1)) { return; }
                     // The refresh mode matches the save mode, so a new slip is added and an edited
                     // one is updated.
                     rowsRefresher(SumColumnSpecs, 1);
                     break;
                 case 2:
-                    SaveDan(this, 2);
+                    if (!SaveDan(this, 2)) { return; }
                     rowsRefresher(SumColumnSpecs, 2);
                     break;
                 case 0:
-                    SaveDan(this, 2);
+                    if (!SaveDan(this, 2)) { return; }
                     rowsRefresher(SumColumnSpecs, 2);
                     break;
             }

@@ -11,8 +11,6 @@ namespace MivoVex.UI
 {
     public partial class DetailForm : Form
     {
-        private static ArrayList SumColumnSpecs;
-
         private void selectHp_myEvent(ArrayList hplst)
         {
             #region 验证 ...

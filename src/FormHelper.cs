@@ -4,7 +4,8 @@ using System.Text;
 using System.Windows.Forms;
 using System.Collections;
 using AppGlobals;
-public static class FormHelper
+using cnkis;
+public static partial class FormHelper
 {
 	/// <summary>
 	/// 将DataGridView数据导出到Excel文件中

@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Net;
 using System.Windows.Forms;
+using cnkis;
 using Microsoft.Win32;
 
 namespace MivoVex.UI

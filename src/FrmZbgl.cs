@@ -1,6 +1,7 @@
 namespace MivoVex.UI
 {
     using AppGlobals;
+    using cnkis;
     using System;
     using System.Collections;
     using System.ComponentModel;

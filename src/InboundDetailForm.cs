@@ -10,6 +10,7 @@ using System.Text.RegularExpressions;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using AppGlobals;
+using cnkis;
 
 namespace MivoVex.UI
 {

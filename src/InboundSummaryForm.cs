@@ -11,6 +11,7 @@ using System.IO;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using cnkis;
 namespace MivoVex.UI
 {
     /// <summary>

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.Security.Cryptography;
 using System.Collections;
 using MivoVex;
-using MivoVex.AppGlobals;
+using AppGlobals;
 using System.Management;
 
 

@@ -13,19 +13,19 @@ namespace MivoVex.UI
         {
             #region 客户名称 选项改变后发生
 
-            if (!String.IsNullOrEmpty(cmbs01.Text))
+            if (!String.IsNullOrEmpty(customerBox.Text))
             {
                 // The customer name is quoted by doubling any single quote before it goes into the
                 // query. Only the first matching row is used. The fields come back joined by
                 // PublicSettings.ch. Index 2 (s04) is not shown, and s05 and s06 are combined with
-                // a space into cmbs04.
-                ArrayList strlst = FormHelper.GetStrLst(String.Format("select s02,s03,s04,s05,s06 from T_02 where s01='{0}' order by s01", cmbs01.Text.ToString().Trim().Replace("'", "''")), 5);
+                // a space into contactPersonBox.
+                ArrayList strlst = FormHelper.GetStrLst(String.Format("select s02,s03,s04,s05,s06 from T_02 where s01='{0}' order by s01", customerBox.Text.ToString().Trim().Replace("'", "''")), 5);
                 if (strlst.Count > 0)
                 {
                     string[] str = strlst[0].ToString().Trim().Split(AppGlobals.PublicSettings.ch);
-                    cmbs02.Text = str[0].ToString().Trim();
-                    cmbs03.Text = str[1].ToString().Trim();
-                    cmbs04.Text = String.Format("{0} {1}", str[3].ToString().Trim(), str[4].ToString().Trim());
+                    addressBox.Text = str[0].ToString().Trim();
+                    contactPhoneBox.Text = str[1].ToString().Trim();
+                    contactPersonBox.Text = String.Format("{0} {1}", str[3].ToString().Trim(), str[4].ToString().Trim());
                 }
             }
 
@@ -62,12 +62,12 @@ namespace MivoVex.UI
                 else
                     dgv["dgvDetail_d01", e.RowIndex].Value = String.Format(AppGlobals.PublicSettings.XswFmtStr_Sl, 1);
 
-                cs.Clear();
-                // The cs entry takes the form "column|mode|format". Every column here uses mode 1
+                sharedItems.Clear();
+                // The sharedItems entry takes the form "column|mode|format". Every column here uses mode 1
                 // except d04, which uses 2 and is formatted with the unit-price pattern instead of
                 // the quantity or amount pattern.
-                cs.Add(String.Format("dgvDetail_d01|1|{0}", AppGlobals.PublicSettings.XswFmtStr_Sl));
-                FormHelper.dgvSumOrAvg(dgv, cs);
+                sharedItems.Add(String.Format("dgvDetail_d01|1|{0}", AppGlobals.PublicSettings.XswFmtStr_Sl));
+                FormHelper.dgvSumOrAvg(dgv, sharedItems);
 
             }
             else if (dgv.Columns[e.ColumnIndex].Name == "dgvDetail_d02")
@@ -87,9 +87,9 @@ namespace MivoVex.UI
                 else
                     dgv["dgvDetail_d02", e.RowIndex].Value = String.Format(AppGlobals.PublicSettings.XswFmtStr_Sl, 1);
 
-                cs.Clear();
-                cs.Add(String.Format("dgvDetail_d02|1|{0}", AppGlobals.PublicSettings.XswFmtStr_Sl));
-                FormHelper.dgvSumOrAvg(dgv, cs);
+                sharedItems.Clear();
+                sharedItems.Add(String.Format("dgvDetail_d02|1|{0}", AppGlobals.PublicSettings.XswFmtStr_Sl));
+                FormHelper.dgvSumOrAvg(dgv, sharedItems);
 
             }
             else if (dgv.Columns[e.ColumnIndex].Name == "dgvDetail_d03")
@@ -109,9 +109,9 @@ namespace MivoVex.UI
                 else
                     dgv["dgvDetail_d03", e.RowIndex].Value = String.Format(AppGlobals.PublicSettings.XswFmtStr_Sl, 1);
 
-                cs.Clear();
-                cs.Add(String.Format("dgvDetail_d03|1|{0}", AppGlobals.PublicSettings.XswFmtStr_Sl));
-                FormHelper.dgvSumOrAvg(dgv, cs);
+                sharedItems.Clear();
+                sharedItems.Add(String.Format("dgvDetail_d03|1|{0}", AppGlobals.PublicSettings.XswFmtStr_Sl));
+                FormHelper.dgvSumOrAvg(dgv, sharedItems);
 
             }
             else if (dgv.Columns[e.ColumnIndex].Name == "dgvDetail_d04")
@@ -131,9 +131,9 @@ namespace MivoVex.UI
                 else
                     dgv["dgvDetail_d04", e.RowIndex].Value = String.Format(AppGlobals.PublicSettings.XswFmtStr_Dj, 0);
 
-                cs.Clear();
-                cs.Add(String.Format("dgvDetail_d04|2|{0}", AppGlobals.PublicSettings.XswFmtStr_Dj));
-                FormHelper.dgvSumOrAvg(dgv, cs);
+                sharedItems.Clear();
+                sharedItems.Add(String.Format("dgvDetail_d04|2|{0}", AppGlobals.PublicSettings.XswFmtStr_Dj));
+                FormHelper.dgvSumOrAvg(dgv, sharedItems);
 
             }
             else if (dgv.Columns[e.ColumnIndex].Name == "dgvDetail_d05")
@@ -151,13 +151,13 @@ namespace MivoVex.UI
                 }
                 else
                     dgv["dgvDetail_d05", e.RowIndex].Value = String.Format(AppGlobals.PublicSettings.XswFmtStr_Je, 0);
-                cs.Clear();
-                cs.Add(String.Format("dgvDetail_d05|1|{0}", AppGlobals.PublicSettings.XswFmtStr_Je));
-                FormHelper.dgvSumOrAvg(dgv, cs);
+                sharedItems.Clear();
+                sharedItems.Add(String.Format("dgvDetail_d05|1|{0}", AppGlobals.PublicSettings.XswFmtStr_Je));
+                FormHelper.dgvSumOrAvg(dgv, sharedItems);
                 // The total is read back from the new-row position, where dgvSumOrAvg places it,
                 // and copied into the header text box. The TextChanged handler on that box then
                 // re-runs txtSum. The same applies to d06–d08.
-                txtd05.Text = dgv["dgvDetail_d05", dgv.NewRowIndex].EditedFormattedValue.ToString().Trim();
+                loadingFeeBox.Text = dgv["dgvDetail_d05", dgv.NewRowIndex].EditedFormattedValue.ToString().Trim();
             }
             else if (dgv.Columns[e.ColumnIndex].Name == "dgvDetail_d06")
             {
@@ -174,10 +174,10 @@ namespace MivoVex.UI
                 }
                 else
                     dgv["dgvDetail_d06", e.RowIndex].Value = String.Format(AppGlobals.PublicSettings.XswFmtStr_Je, 0);
-                cs.Clear();
-                cs.Add(String.Format("dgvDetail_d06|1|{0}", AppGlobals.PublicSettings.XswFmtStr_Je));
-                FormHelper.dgvSumOrAvg(dgv, cs);
-                txtd06.Text = dgv["dgvDetail_d06", dgv.NewRowIndex].EditedFormattedValue.ToString().Trim();
+                sharedItems.Clear();
+                sharedItems.Add(String.Format("dgvDetail_d06|1|{0}", AppGlobals.PublicSettings.XswFmtStr_Je));
+                FormHelper.dgvSumOrAvg(dgv, sharedItems);
+                deliveryFeeBox.Text = dgv["dgvDetail_d06", dgv.NewRowIndex].EditedFormattedValue.ToString().Trim();
 
             }
             else if (dgv.Columns[e.ColumnIndex].Name == "dgvDetail_d07")
@@ -195,10 +195,10 @@ namespace MivoVex.UI
                 }
                 else
                     dgv["dgvDetail_d07", e.RowIndex].Value = String.Format(AppGlobals.PublicSettings.XswFmtStr_Je, 0);
-                cs.Clear();
-                cs.Add(String.Format("dgvDetail_d07|1|{0}", AppGlobals.PublicSettings.XswFmtStr_Je));
-                FormHelper.dgvSumOrAvg(dgv, cs);
-                txtd07.Text = dgv["dgvDetail_d07", dgv.NewRowIndex].EditedFormattedValue.ToString().Trim();
+                sharedItems.Clear();
+                sharedItems.Add(String.Format("dgvDetail_d07|1|{0}", AppGlobals.PublicSettings.XswFmtStr_Je));
+                FormHelper.dgvSumOrAvg(dgv, sharedItems);
+                supervisionFeeBox.Text = dgv["dgvDetail_d07", dgv.NewRowIndex].EditedFormattedValue.ToString().Trim();
 
             }
             else if (dgv.Columns[e.ColumnIndex].Name == "dgvDetail_d08")
@@ -216,10 +216,10 @@ namespace MivoVex.UI
                 }
                 else
                     dgv["dgvDetail_d08", e.RowIndex].Value = String.Format(AppGlobals.PublicSettings.XswFmtStr_Je, 0);
-                cs.Clear();
-                cs.Add(String.Format("dgvDetail_d08|1|{0}", AppGlobals.PublicSettings.XswFmtStr_Je));
-                FormHelper.dgvSumOrAvg(dgv, cs);
-                txtd08.Text = dgv["dgvDetail_d08", dgv.NewRowIndex].EditedFormattedValue.ToString().Trim();
+                sharedItems.Clear();
+                sharedItems.Add(String.Format("dgvDetail_d08|1|{0}", AppGlobals.PublicSettings.XswFmtStr_Je));
+                FormHelper.dgvSumOrAvg(dgv, sharedItems);
+                otherFeeBox.Text = dgv["dgvDetail_d08", dgv.NewRowIndex].EditedFormattedValue.ToString().Trim();
 
             }
             else if (dgv.Columns[e.ColumnIndex].Name == "dgvDetail_d11")
@@ -239,9 +239,9 @@ namespace MivoVex.UI
                 }
                 else
                     dgv["dgvDetail_d11", e.RowIndex].Value = String.Format(AppGlobals.PublicSettings.XswFmtStr_Je, 0);
-                cs.Clear();
-                cs.Add(String.Format("dgvDetail_d11|1|{0}", AppGlobals.PublicSettings.XswFmtStr_Je));
-                FormHelper.dgvSumOrAvg(dgv, cs);
+                sharedItems.Clear();
+                sharedItems.Add(String.Format("dgvDetail_d11|1|{0}", AppGlobals.PublicSettings.XswFmtStr_Je));
+                FormHelper.dgvSumOrAvg(dgv, sharedItems);
 
             }
             else if (dgv.Columns[e.ColumnIndex].Name == "dgvDetail_d12")
@@ -261,9 +261,9 @@ namespace MivoVex.UI
                 else
                     dgv["dgvDetail_d12", e.RowIndex].Value = String.Format(AppGlobals.PublicSettings.XswFmtStr_Je, 0);
 
-                cs.Clear();
-                cs.Add(String.Format("dgvDetail_d12|1|{0}", AppGlobals.PublicSettings.XswFmtStr_Je));
-                FormHelper.dgvSumOrAvg(dgv, cs);
+                sharedItems.Clear();
+                sharedItems.Add(String.Format("dgvDetail_d12|1|{0}", AppGlobals.PublicSettings.XswFmtStr_Je));
+                FormHelper.dgvSumOrAvg(dgv, sharedItems);
 
             }
             else if (dgv.Columns[e.ColumnIndex].Name == "dgvDetail_d13")
@@ -283,9 +283,9 @@ namespace MivoVex.UI
                 else
                     dgv["dgvDetail_d13", e.RowIndex].Value = String.Format(AppGlobals.PublicSettings.XswFmtStr_Je, 0);
 
-                cs.Clear();
-                cs.Add(String.Format("dgvDetail_d13|1|{0}", AppGlobals.PublicSettings.XswFmtStr_Je));
-                FormHelper.dgvSumOrAvg(dgv, cs);
+                sharedItems.Clear();
+                sharedItems.Add(String.Format("dgvDetail_d13|1|{0}", AppGlobals.PublicSettings.XswFmtStr_Je));
+                FormHelper.dgvSumOrAvg(dgv, sharedItems);
 
             }
 
@@ -298,7 +298,7 @@ namespace MivoVex.UI
 
             // Moving focus off the grid first commits any cell still being edited, so its
             // CellEndEdit formatting runs before the checks read EditedFormattedValue.
-            cmbs10.Focus();
+            remarkBox.Focus();
 
             //计时器显示为：程序运行耗时xx秒，Short
             DateTime sjq1 = DateTime.Now; // 必须是DateTime
@@ -316,13 +316,13 @@ namespace MivoVex.UI
                 return;
             }
 
-            if (String.IsNullOrEmpty(cmbs01.Text.Trim()))
+            if (String.IsNullOrEmpty(customerBox.Text.Trim()))
             {
                 MessageBox.Show("操作失败：客户名称必须填写，请将信息补充完整！", "小贴士", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
 
-            if (String.IsNullOrEmpty(cmbs20.Text.Trim()))
+            if (String.IsNullOrEmpty(settlementBox.Text.Trim()))
             {
                 MessageBox.Show("操作失败：结算方式必须填写，请将信息补充完整！", "小贴士", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
@@ -377,11 +377,11 @@ namespace MivoVex.UI
                 }
             }
 
-            if (Lx == 1) // 新增
+            if (sourceKind == 1) // 新增
             {
                 // 调用通用函数，看是否需要新建单据号码
                 if (cmbsid.Text == "系统自动生成")
-                    cmbsid.Text = BillNumbering.GetNewDanID(dt01.Value, "RK", 1, 30);
+                    cmbsid.Text = BillNumbering.GetNewDanID(datePicker.Value, "RK", 1, 30);
 
                 if (String.IsNullOrEmpty(cmbsid.Text.Trim())) // sid 为空时
                 {
@@ -390,16 +390,18 @@ namespace MivoVex.UI
                 }
 
                 SaveDan(this, 1);
-                // The new bill is sent through ey with the code 1 for new and 2 for edited,
-                // together with cs, which still holds the last column sum setting from
+                if (!saveSucceeded) return; // 保存失败：保持可写状态，不刷新列表
+                // The new bill is sent through refreshMdiRowsHandler with the code 1 for new and 2 for edited,
+                // together with sharedItems, which still holds the last column sum setting from
                 // CellEndEdit.
-                ey.Invoke(cs, 1);
+                refreshMdiRowsHandler.Invoke(sharedItems, 1);
             }
-            else if (Lx == 2 || Lx == 0)
+            else if (sourceKind == 2 || sourceKind == 0)
             {
                 // 修改单据
                 SaveDan(this, 2);
-                ey.Invoke(cs, 2);
+                if (!saveSucceeded) return;
+                refreshMdiRowsHandler.Invoke(sharedItems, 2);
             }
 
             // The form returns to read-only and the exit caption is reset, so closing now skips
@@ -464,10 +466,10 @@ namespace MivoVex.UI
                 if (FormHelper.IsNumberByRegex(t.Text))
                     t.Text = String.Format(AppGlobals.PublicSettings.XswFmtStr_Je, Convert.ToDecimal(t.Text));
                 else
-                    t.Text = String.Format(AppGlobals.PublicSettings.XswFmtStr_Je, (Convert.ToDecimal(txtd05.Text.Trim()) + Convert.ToDecimal(txtd06.Text.Trim()) + Convert.ToDecimal(txtd07.Text.Trim()) + Convert.ToDecimal(txtd08.Text.Trim())));
+                    t.Text = String.Format(AppGlobals.PublicSettings.XswFmtStr_Je, (Convert.ToDecimal(loadingFeeBox.Text.Trim()) + Convert.ToDecimal(deliveryFeeBox.Text.Trim()) + Convert.ToDecimal(supervisionFeeBox.Text.Trim()) + Convert.ToDecimal(otherFeeBox.Text.Trim())));
             }
             else
-                t.Text = String.Format(AppGlobals.PublicSettings.XswFmtStr_Je, (Convert.ToDecimal(txtd05.Text.Trim()) + Convert.ToDecimal(txtd06.Text.Trim()) + Convert.ToDecimal(txtd07.Text.Trim()) + Convert.ToDecimal(txtd08.Text.Trim())));
+                t.Text = String.Format(AppGlobals.PublicSettings.XswFmtStr_Je, (Convert.ToDecimal(loadingFeeBox.Text.Trim()) + Convert.ToDecimal(deliveryFeeBox.Text.Trim()) + Convert.ToDecimal(supervisionFeeBox.Text.Trim()) + Convert.ToDecimal(otherFeeBox.Text.Trim())));
             
             #endregion
         }
@@ -516,14 +518,14 @@ namespace MivoVex.UI
         {
             #region 编辑数据 操作
 
-            string ss_aud = lbls09.Text;
+            string ss_aud = auditStatusLabel.Text;
 
             // The edit check compares the whole label text against the unapproved form. It must
-            // match exactly what mnuNew_Click and mnuRevocation_Click write into lbls09.
+            // match exactly what mnuNew_Click and mnuRevocation_Click write into auditStatusLabel.
             if (ss_aud == "审核人：-")
             {
                 editMode();
-                Lx = 2;
+                sourceKind = 2;
                 mnuExit.Text = "取消并退出(&X)";
             }
             else
@@ -538,7 +540,7 @@ namespace MivoVex.UI
 
             // Only a new bill has its grid lines cleared when cancelled. An edited bill keeps its
             // rows.
-            if (this.Lx == 1)
+            if (this.sourceKind == 1)
                 dgvDetail.Rows.Clear();
 
             lockedMode();
@@ -554,37 +556,37 @@ namespace MivoVex.UI
 
             // 窗体变量初始化
 
-            cmbs02.Text = "";
-            cmbs03.Text = "";
-            cmbs04.Text = "";
+            addressBox.Text = "";
+            contactPhoneBox.Text = "";
+            contactPersonBox.Text = "";
             cmbsid.Text = "系统自动生成";
-            dt01.Value = System.DateTime.Now;
-            cmbs10.Text = "";
+            datePicker.Value = System.DateTime.Now;
+            remarkBox.Text = "";
             cmbs11.Text = "";
             cmbs12.Text = "";
             cmbs13.Text = "";
             txtd11.Text = "0";
             txtd12.Text = "0";
-            txtd09.Text = "0";
-            txtd05.Text = "0";
-            txtd06.Text = "0";
-            txtd07.Text = "0";
-            txtd08.Text = "0";
-            txtd10.Text = "0";
+            receivableBox.Text = "0";
+            loadingFeeBox.Text = "0";
+            deliveryFeeBox.Text = "0";
+            supervisionFeeBox.Text = "0";
+            otherFeeBox.Text = "0";
+            receivedBox.Text = "0";
             cmbs19.Items.Clear();
             cmbs19.Items.Add("全部记入应收款");
             cmbs19.Items.Add("本单免费");
             cmbs19.SelectedIndex = 0;
 
             lbls08.Text = String.Format("制单人：{0}", AppGlobals.PublicSettings.PubCzy.Name);
-            lbls09.Text = "审核人：-";
+            auditStatusLabel.Text = "审核人：-";
             // Only customers with D20 = 0 are listed. Settlement methods come from TB_07 category
             // 2401, in i02 order. The first entry of each is preselected when one exists.
-            FormHelper.setDbtocmb("select s01 from T_02 where D20 =0 order by s01", cmbs01);
-            if (cmbs01.Items.Count > 0) cmbs01.SelectedIndex = 0;
+            FormHelper.setDbtocmb("select s01 from T_02 where D20 =0 order by s01", customerBox);
+            if (customerBox.Items.Count > 0) customerBox.SelectedIndex = 0;
 
-            FormHelper.setDbtocmb("select s01 from TB_07 where I01=2401 order by i02", cmbs20);
-            if (cmbs20.Items.Count > 0) cmbs20.SelectedIndex = 0;
+            FormHelper.setDbtocmb("select s01 from TB_07 where I01=2401 order by i02", settlementBox);
+            if (settlementBox.Items.Count > 0) settlementBox.SelectedIndex = 0;
 
             // 刷新主表格
             dgvDetail.Rows.Clear();
@@ -594,13 +596,13 @@ namespace MivoVex.UI
             dgvDetail["dgvDetail_s01", dgvDetail.Rows.Count - 1].Value = "点此添加货品";
             dgvDetail.CurrentCell = dgvDetail.Rows[dgvDetail.Rows.Count - 1].Cells["dgvDetail_s01"];
 
-            // Setting Lx = 1 marks this as a new bill, so saving generates a number and inserts.
+            // Setting sourceKind = 1 marks this as a new bill, so saving generates a number and inserts.
             // mnuEdit_Click sets 2, and both 2 and 0 save as an update.
-            this.Lx = 1;
+            this.sourceKind = 1;
 
             cmbsid.Tag = "";
-            cmbs10.Tag = "";
-            dt01.Tag = "";
+            remarkBox.Tag = "";
+            datePicker.Tag = "";
 
             mnuExit.Text = "取消并退出(&X)";
             #endregion
@@ -632,7 +634,7 @@ namespace MivoVex.UI
             // approver name, so Substring(4) leaves just the name, or "-" when the bill is
             // unapproved. Changing the label text elsewhere without keeping this prefix length
             // breaks both approve and unapprove.
-            string aud = lbls09.Text.Trim().Substring(4).Trim();
+            string aud = auditStatusLabel.Text.Trim().Substring(4).Trim();
 
             if (aud != "-")
             {
@@ -648,15 +650,15 @@ namespace MivoVex.UI
             strlst.Add(String.Format("update T_05b set d19=1 where sid='{0}'", cmbsid.Text.Trim().Replace("'", "''")));
 
             // The success branch runs only when ExeSqlNonQuery returns 1. The main list is updated
-            // through ez with the code 1 for approve and 2 for unapprove, so the list stays in
+            // through operationLogger with the code 1 for approve and 2 for unapprove, so the list stays in
             // step with the label.
             if (AppGlobals.Sub.ExeSqlNonQuery(strlst) == 1)
             {
                 ArrayList jj2 = new ArrayList();
                 jj2.Add(String.Format("1|dgvMain_sid|{0}|{1}", cmbsid.Text.Trim(), AppGlobals.PublicSettings.PubCzy.Name));
-                ez.Invoke(jj2);
+                operationLogger.Invoke(jj2);
 
-                lbls09.Text = String.Format("审核人：{0}", AppGlobals.PublicSettings.PubCzy.Name);
+                auditStatusLabel.Text = String.Format("审核人：{0}", AppGlobals.PublicSettings.PubCzy.Name);
                 MessageBox.Show(String.Format("操作完成，执行结果如下：\r\n\r\n单据：{0}，已经被成功审核了！", cmbsid.Text.Trim()), "小贴士", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
 
@@ -667,7 +669,7 @@ namespace MivoVex.UI
         {
             #region 反审核单据 操作
 
-            string aud = lbls09.Text.Trim().Substring(4).Trim();
+            string aud = auditStatusLabel.Text.Trim().Substring(4).Trim();
 
             if (aud == "-")
             {
@@ -686,9 +688,9 @@ namespace MivoVex.UI
             {
                 ArrayList jj2 = new ArrayList();
                 jj2.Add(String.Format("2|dgvMain_sid|{0}|{1}", cmbsid.Text.Trim(), AppGlobals.PublicSettings.PubCzy.Name));
-                ez.Invoke(jj2);
+                operationLogger.Invoke(jj2);
 
-                lbls09.Text = String.Format("审核人：{0}", "-");
+                auditStatusLabel.Text = String.Format("审核人：{0}", "-");
                 MessageBox.Show(String.Format("操作完成，执行结果如下：\r\n\r\n单据：{0}，已经被成功反审核了，接下来就可以对这张单据进行修改或者删除等操作了！", cmbsid.Text.Trim()), "小贴士", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
 

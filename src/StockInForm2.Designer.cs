@@ -1,6 +1,9 @@
 using System;
 using System.Windows.Forms;
+using AppGlobals;
 
+namespace MivoVex.UI
+{
 partial class StockInForm2
 {
     /// <summary>
@@ -238,4 +241,5 @@ partial class StockInForm2
     }
 
     #endregion
+}
 }

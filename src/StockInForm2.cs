@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using cnkis.ExcelHelper;
 
 namespace MivoVex.UI
 {
@@ -461,17 +460,19 @@ namespace MivoVex.UI
             {
                 // Changing the warehouse makes the old bay list invalid, so the bay list for the
                 // current row is rebuilt from the new warehouse.
-                if (dg.Columns[e.ColumnIndex].Name == "dgvDetail_s05")
+                if (dg.Columns[e.ColumnIndex].Name == "dgvDetail_s05" && e.RowIndex >= 0)
                 {
-                    DataGridViewComboBoxCell c = (DataGridViewComboBoxCell)dgvDetail.CurrentRow.Cells["dgvDetail_s06"];
-                    // The new warehouse is read from CurrentCell, so this assumes the change came
-                    // from the cell being edited. Quotes are doubled as elsewhere.
-                    FormHelper.setDbtocmb(string.Format("select s02 from T_05C where D01=2 and s01='{0}' order by s02", dgvDetail.CurrentCell.Value.ToString().Trim().Replace("'", "''")), c, 0);
+                    // The bay list of the row whose warehouse changed is rebuilt (the change may
+                    // come from code, e.g. the goods picker, while CurrentCell is elsewhere).
+                    DataGridViewComboBoxCell c = (DataGridViewComboBoxCell)dgvDetail.Rows[e.RowIndex].Cells["dgvDetail_s06"];
+                    object ck = dg[e.ColumnIndex, e.RowIndex].Value;
+                    string cks = ck == null ? "" : ck.ToString().Trim().Replace("'", "''");
+                    FormHelper.setDbtocmb(string.Format("select s02 from T_05C where D01=2 and s01='{0}' order by s02", cks), c, 0);
                     if (c.Items.Count > 0)
                     {
                         // When the warehouse has any bays, the bay with d02=1 is preselected. If
                         // there is none, GetOneStr's result is what ends up in the cell.
-                        c.Value = AppGlobals.Sub.GetOneStr(string.Format("select s02 from T_05C where D01=2 and d02=1 and s01='{0}' order by s02", dgvDetail.CurrentCell.Value.ToString().Trim().Replace("'", "''")));
+                        c.Value = AppGlobals.Sub.GetOneStr(string.Format("select s02 from T_05C where D01=2 and d02=1 and s01='{0}' order by s02", cks));
                     }
                 }
             }

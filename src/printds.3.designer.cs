@@ -7,8 +7,6 @@ namespace MivoVex.UI {
         
         public partial class GoodsCategoryRow : global::System.Data.DataRow {
             
-            private hpzlDataTable goodsInfoTable;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAveragePriceNull() {
                 this[this.goodsInfoTable.UnitCostColumn] = global::System.Convert.DBNull;

@@ -4,7 +4,6 @@ namespace MivoVex.UI {
     /// </summary>
     public partial class printds : global::System.Data.DataSet {
     
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class CheckStatSummaryRow : global::System.Data.DataRow {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -1040,14 +1040,14 @@ namespace MivoVex.UI {
             public string SourceDocNo {
                 get {
                     try {
-                        return ((string)(this[this.purchaseRequestListTable.ysdhColumn]));
+                        return ((string)(this[this.purchaseRequestListTable.SourceNumberColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("表“cgsqdlb”中列“ysdh”的值为 DBNull。", e);
                     }
                 }
                 set {
-                    this[this.purchaseRequestListTable.ysdhColumn] = value;
+                    this[this.purchaseRequestListTable.SourceNumberColumn] = value;
                 }
             }
         }
