@@ -231,7 +231,33 @@ public static partial class FormHelper
             {
                 sum = sum / n;
             }
-            dgv[cs[0], dgv.NewRowIndex].Value = string.Format(cs[2], sum);
+            string v = string.Format(cs[2], sum);
+            dgv[cs[0], dgv.NewRowIndex].Value = v;
+            if (!v.Equals(dgv[cs[0], dgv.NewRowIndex].Value))
+            {
+                // Mono 不保存新行中的值：换成保存值的单元格
+                dgv.Rows[dgv.NewRowIndex].Cells[cs[0]] = new NewRowCell();
+                dgv[cs[0], dgv.NewRowIndex].Value = v;
+            }
+        }
+    }
+
+    /// <summary>
+    /// 新行中保存所写值的单元格(Mono 的新行总是显示 DefaultNewRowValue)
+    /// </summary>
+    private class NewRowCell : DataGridViewTextBoxCell
+    {
+        private object kept;
+
+        public override object DefaultNewRowValue
+        {
+            get { return kept; }
+        }
+
+        protected override bool SetValue(int rowIndex, object value)
+        {
+            kept = value;
+            return base.SetValue(rowIndex, value);
         }
     }
 

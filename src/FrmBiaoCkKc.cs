@@ -935,7 +935,7 @@ namespace MivoVex.UI
             // 
             this.dgvMain_SID.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
             this.dgvMain_SID.HeaderText = "sid";
-            this.dgvMain_SID.Name = "dgvMain_SID";
+            this.dgvMain_SID.Name = "dgvMain_sid";
             this.dgvMain_SID.ReadOnly = true;
             this.dgvMain_SID.Width = 48;
             // 
@@ -2525,12 +2525,12 @@ namespace MivoVex.UI
 			DataGridView dgv = (DataGridView)sender;
 			// Clicks on the header (-1), on the trailing new-row, or on a row without an item code
 			// clear the detail instead of loading it.
-			if (e.RowIndex != dgv.NewRowIndex && e.RowIndex != -1 && !string.IsNullOrEmpty(dgv.CurrentRow.Cells["dgvMain_S01"].EditedFormattedValue.ToString().Trim()))
+			if (e.RowIndex != dgv.NewRowIndex && e.RowIndex != -1 && !string.IsNullOrEmpty(dgv.CurrentRow.Cells["dgvMain_s01"].EditedFormattedValue.ToString().Trim()))
 			{
 				ShowDanDetail();
-				this.ssDetail_lbl1.Text = string.Format("货品：{0} 的详细库存信息", dgv.CurrentRow.Cells["dgvMain_S01"].Value.ToString());
+				this.ssDetail_lbl1.Text = string.Format("货品：{0} 的详细库存信息", dgv.CurrentRow.Cells["dgvMain_s01"].Value.ToString());
 				this.ssDetail_lbl6.Text = string.Format("共{0}行", dgvDetail.Rows.Count - 1);
-				ssMain_lbl1.Text = string.Format("货品：{0} 的汇总库存信息", dgv.CurrentRow.Cells["dgvMain_S01"].Value.ToString());
+				ssMain_lbl1.Text = string.Format("货品：{0} 的汇总库存信息", dgv.CurrentRow.Cells["dgvMain_s01"].Value.ToString());
 				// The row number is 1-based, and the total excludes the trailing new-row.
 				this.ssMain_lbl6.Text = string.Format("第{0}行/共{1}行", e.RowIndex + 1, dgvMain.Rows.Count - 1);
 			}
@@ -2551,7 +2551,7 @@ namespace MivoVex.UI
 		{
 			DataGridView dgv = (DataGridView)sender;
 			// The same guard as the summary grid. Only a real receipt row shows its position.
-			if (e.RowIndex != dgv.NewRowIndex && e.RowIndex != -1 && !string.IsNullOrEmpty(dgv.CurrentRow.Cells["dgvDetail_S01"].EditedFormattedValue.ToString().Trim()))
+			if (e.RowIndex != dgv.NewRowIndex && e.RowIndex != -1 && !string.IsNullOrEmpty(dgv.CurrentRow.Cells["dgvDetail_s01"].EditedFormattedValue.ToString().Trim()))
 			{
 				ssDetail_lbl6.Text = string.Format("第{0}行/共{1}行", dgv.CurrentRow.Index + 1, dgv.Rows.Count - 1);
 			}

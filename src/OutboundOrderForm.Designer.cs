@@ -1447,7 +1447,7 @@ namespace MivoVex.UI
             this.dgvMain_SID.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
             this.dgvMain_SID.Frozen = true;
             this.dgvMain_SID.HeaderText = "sid";
-            this.dgvMain_SID.Name = "dgvMain_SID";
+            this.dgvMain_SID.Name = "dgvMain_sid";
             this.dgvMain_SID.ReadOnly = true;
             this.dgvMain_SID.Width = 48;
             // 

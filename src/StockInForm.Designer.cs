@@ -672,7 +672,7 @@ namespace MivoVex.UI
             this.dgvMain_chk.Width = 38;
             this.dgvMain_SID.AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
             this.dgvMain_SID.HeaderText = "sid";
-            this.dgvMain_SID.Name = "dgvMain_SID";
+            this.dgvMain_SID.Name = "dgvMain_sid";
             this.dgvMain_SID.ReadOnly = true;
             this.dgvMain_SID.Width = 48;
             this.dgvMain_dt01.AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
