@@ -262,7 +262,7 @@ public static partial class FormHelper
     }
 
     /// <summary>
-    /// 报表的合计行：加在表格最后，第一列为“合计”
+    /// 报表的合计行(最后的新行)：c1 左边第二列为“合计”，各列为数据行之和；没有数据行时清空
     /// </summary>
     public static void dgvsum(bool b, DataGridView dgv, int c1, string f1, int c2, string f2)
     {
@@ -276,23 +276,57 @@ public static partial class FormHelper
 
     private static void AddSumRow(DataGridView dgv, int[] cols, string[] fmts)
     {
-        decimal[] sums = new decimal[cols.Length];
-        foreach (DataGridViewRow r in dgv.Rows)
+        if (dgv.NewRowIndex < 0)
         {
-            if (r.IsNewRow)
-            {
-                continue;
-            }
+            return;
+        }
+        bool have = dgv.NewRowIndex > 0;
+        decimal[] sums = new decimal[cols.Length];
+        for (int r = 0; r < dgv.NewRowIndex; r++)
+        {
             for (int i = 0; i < cols.Length; i++)
             {
-                sums[i] += CellDecimal(r.Cells[cols[i]].Value);
+                sums[i] += CellDecimal(dgv[cols[i], r].Value);
             }
         }
-        int ix = dgv.Rows.Add();
-        dgv.Rows[ix].Cells[0].Value = "合计";
+        SetNewRowValue(dgv, cols[0] - 2, have ? "合计" : string.Empty);
         for (int i = 0; i < cols.Length; i++)
         {
-            dgv.Rows[ix].Cells[cols[i]].Value = string.Format(fmts[i], sums[i]);
+            SetNewRowValue(dgv, cols[i], have ? string.Format(fmts[i], sums[i]) : string.Empty);
+        }
+        dgv.Rows[dgv.NewRowIndex].DefaultCellStyle.ForeColor = System.Drawing.Color.Red;
+    }
+
+    /// <summary>
+    /// 在表格最后的新行中写入 v(合计行)
+    /// </summary>
+    public static void SetNewRowValue(DataGridView dgv, int col, string v)
+    {
+        dgv[col, dgv.NewRowIndex].Value = v;
+        if (!v.Equals(dgv[col, dgv.NewRowIndex].Value))
+        {
+            // Mono 不保存新行中的值：换成保存值的单元格
+            dgv.Rows[dgv.NewRowIndex].Cells[col] = new SumRowCell();
+            dgv[col, dgv.NewRowIndex].Value = v;
+        }
+    }
+
+    /// <summary>
+    /// 合计行的单元格：保存所写的值，表格中没有数据行时为空(Mono 清空表格时保留新行)
+    /// </summary>
+    private class SumRowCell : DataGridViewTextBoxCell
+    {
+        private object kept;
+
+        public override object DefaultNewRowValue
+        {
+            get { return DataGridView != null && DataGridView.NewRowIndex > 0 ? kept : null; }
+        }
+
+        protected override bool SetValue(int rowIndex, object value)
+        {
+            kept = value;
+            return base.SetValue(rowIndex, value);
         }
     }
 
@@ -481,7 +515,7 @@ public static partial class FormHelper
                         dj = 0;
                         je = 0;
                     }
-                    lst.Add(new SqlCmd("update tb_05b set d04=@p0,d05=@p1,d06=@p2 where st=@p3", sl, dj, je, st));
+                    lst.Add(new SqlCmd("update tb_05b set d04=@p0,d05=@p1,d06=@p2 where st=@p3 and i02=@p4", sl, dj, je, st, id));
                 }
                 else
                 {
@@ -504,7 +538,7 @@ public static partial class FormHelper
                         je = Math.Round(je + nje, PublicSettings.XswJe, MidpointRounding.AwayFromZero);
                         dj = Math.Round(je / sl, PublicSettings.XswDj, MidpointRounding.AwayFromZero);
                     }
-                    lst.Add(new SqlCmd("update tb_05b set d02=@p0,d03=@p1,d04=@p2,d05=@p3,d06=@p4 where st=@p5", ndj, nje, sl, dj, je, st));
+                    lst.Add(new SqlCmd("update tb_05b set d02=@p0,d03=@p1,d04=@p2,d05=@p3,d06=@p4 where st=@p5 and i02=@p6", ndj, nje, sl, dj, je, st, id));
                 }
             }
             lst.Add(new SqlCmd("update tb_01 set d04=@p0,d05=@p1,d06=@p2 where id=@p3", sl, dj, je, id));

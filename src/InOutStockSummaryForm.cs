@@ -1508,18 +1508,18 @@ namespace MivoVex.UI
                     // one product row was added. Indexes 3 and 5–12 are the category column and
                     // the eight quantity and amount columns, in the same order as the cells built
                     // above.
-                    Dgv[3, Dgv.NewRowIndex].Value = "合计";
-                    Dgv[5, Dgv.NewRowIndex].Value = string.Format(AppGlobals.PublicSettings.XswFmtStr_Sl, zshl);
-                    Dgv[6, Dgv.NewRowIndex].Value = string.Format(AppGlobals.PublicSettings.XswFmtStr_Je, ztotal);
+                    FormHelper.SetNewRowValue(Dgv, 3, "合计");
+                    FormHelper.SetNewRowValue(Dgv, 5, string.Format(AppGlobals.PublicSettings.XswFmtStr_Sl, zshl));
+                    FormHelper.SetNewRowValue(Dgv, 6, string.Format(AppGlobals.PublicSettings.XswFmtStr_Je, ztotal));
                     // The opening amount total is shown in red. The whole totals row is then set
                     // to red as well.
                     Dgv[6, Dgv.NewRowIndex].Style.ForeColor = Color.Red; //将库存总额设为红色以示突出.
-                    Dgv[7, Dgv.NewRowIndex].Value = string.Format(AppGlobals.PublicSettings.XswFmtStr_Sl, zrsl);
-                    Dgv[8, Dgv.NewRowIndex].Value = string.Format(AppGlobals.PublicSettings.XswFmtStr_Je, zrje);
-                    Dgv[9, Dgv.NewRowIndex].Value = string.Format(AppGlobals.PublicSettings.XswFmtStr_Sl, zcsl);
-                    Dgv[10, Dgv.NewRowIndex].Value = string.Format(AppGlobals.PublicSettings.XswFmtStr_Je, zcje);
-                    Dgv[11, Dgv.NewRowIndex].Value = string.Format(AppGlobals.PublicSettings.XswFmtStr_Sl, zjcsl);
-                    Dgv[12, Dgv.NewRowIndex].Value = string.Format(AppGlobals.PublicSettings.XswFmtStr_Je, zjcje);
+                    FormHelper.SetNewRowValue(Dgv, 7, string.Format(AppGlobals.PublicSettings.XswFmtStr_Sl, zrsl));
+                    FormHelper.SetNewRowValue(Dgv, 8, string.Format(AppGlobals.PublicSettings.XswFmtStr_Je, zrje));
+                    FormHelper.SetNewRowValue(Dgv, 9, string.Format(AppGlobals.PublicSettings.XswFmtStr_Sl, zcsl));
+                    FormHelper.SetNewRowValue(Dgv, 10, string.Format(AppGlobals.PublicSettings.XswFmtStr_Je, zcje));
+                    FormHelper.SetNewRowValue(Dgv, 11, string.Format(AppGlobals.PublicSettings.XswFmtStr_Sl, zjcsl));
+                    FormHelper.SetNewRowValue(Dgv, 12, string.Format(AppGlobals.PublicSettings.XswFmtStr_Je, zjcje));
                     Dgv.Rows[Dgv.NewRowIndex].DefaultCellStyle.ForeColor = Color.Red;
                 }
 

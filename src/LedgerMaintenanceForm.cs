@@ -334,9 +334,10 @@ namespace MivoVex.UI
                     {
                         tp03jdtlbl.Text = string.Format("开始执行:{0}", chkdelallghs.Text);
                         mylst.Clear();
-                        // Partners are kept if any tb_05 row with i09=0 still refers to them by
-                        // s03. The i01 value selects which kind of tb_02 record is purged.
-                        mylst.Add("delete from tb_02 where i01=1 and s01 not in (select distinct s03 from tb_05 where i09=0)");
+                        // Partners are kept if a tb_05 row still refers to them by s03 (any
+                        // tb_05 row here, i09=0 rows for customers). The i01 value selects which
+                        // kind of tb_02 record is purged.
+                        mylst.Add("delete from tb_02 where i01=1 and s01 not in (select distinct s03 from tb_05)");
                         ars = Sub.ExeSqlNonQuery(mylst);
                         if (ars == 1)
                         {

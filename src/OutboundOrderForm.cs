@@ -543,11 +543,11 @@ namespace MivoVex.UI
             DataGridView dgv = (DataGridView)sender;
             // Rows with an empty sid are skipped, so the totals row never opens details even when
             // it is not the new row.
-            if (e.RowIndex != dgv.NewRowIndex && e.RowIndex != -1 && !string.IsNullOrEmpty(dgv.CurrentRow.Cells["dgvMain_SID"].EditedFormattedValue.ToString().Trim()))
+            if (e.RowIndex != dgv.NewRowIndex && e.RowIndex != -1 && !string.IsNullOrEmpty(dgv.CurrentRow.Cells["dgvMain_sid"].EditedFormattedValue.ToString().Trim()))
             {
-                ShowDanDetail(dgvDetail, dgv.CurrentRow.Cells["dgvMain_SID"].EditedFormattedValue.ToString().Trim(), this);
-                ssDetail_lbl1.Text = string.Format("单据：{0} 的详细信息", dgv.CurrentRow.Cells["dgvMain_SID"].Value.ToString());
-                ssMain_lbl1.Text = string.Format("单据：{0} 的概要信息", dgv.CurrentRow.Cells["dgvMain_SID"].Value.ToString());
+                ShowDanDetail(dgvDetail, dgv.CurrentRow.Cells["dgvMain_sid"].EditedFormattedValue.ToString().Trim(), this);
+                ssDetail_lbl1.Text = string.Format("单据：{0} 的详细信息", dgv.CurrentRow.Cells["dgvMain_sid"].Value.ToString());
+                ssMain_lbl1.Text = string.Format("单据：{0} 的概要信息", dgv.CurrentRow.Cells["dgvMain_sid"].Value.ToString());
                 // The row number shown is 1-based, so clicking the first row shows 第1行.
                 ssMain_lbl6.Text = string.Format("第{0}行/共{1}行", e.RowIndex + 1, dgvMain.Rows.Count - 1);
                 ssDetail_lbl6.Text = string.Format("共{0}行", dgvDetail.Rows.Count - 1);
@@ -738,7 +738,7 @@ namespace MivoVex.UI
         //双击打开单据
         private void dgvMain_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex != dgvMain.NewRowIndex && e.RowIndex != -1 && !string.IsNullOrEmpty(dgvMain.CurrentRow.Cells["dgvMain_SID"].EditedFormattedValue.ToString().Trim()))
+            if (e.RowIndex != dgvMain.NewRowIndex && e.RowIndex != -1 && !string.IsNullOrEmpty(dgvMain.CurrentRow.Cells["dgvMain_sid"].EditedFormattedValue.ToString().Trim()))
             {
                 DetailForm f3 = new DetailForm(0, dgvMain, dgvDetail);
                 f3.EventrefreshMdiRows += new delegate_refreshMdiRowsCk(refreshRows);
@@ -749,7 +749,7 @@ namespace MivoVex.UI
         //修改
         private void tsbXG_Click(object sender, EventArgs e)
         {
-            if (dgvMain.CurrentRow != null && dgvMain.CurrentRow.Index != dgvMain.NewRowIndex && !string.IsNullOrEmpty(dgvMain.CurrentRow.Cells["dgvMain_SID"].EditedFormattedValue.ToString().Trim()))
+            if (dgvMain.CurrentRow != null && dgvMain.CurrentRow.Index != dgvMain.NewRowIndex && !string.IsNullOrEmpty(dgvMain.CurrentRow.Cells["dgvMain_sid"].EditedFormattedValue.ToString().Trim()))
             {
                 if (dgvMain.CurrentRow.Cells["dgvMain_s09"].EditedFormattedValue.ToString().Trim() != "-")
                 {

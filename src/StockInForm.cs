@@ -35,6 +35,8 @@ namespace MivoVex.UI
             // as a new row; when lx is 2 the current row is overwritten in place. Any other lx
             // skips both branches but still rebuilds the totals and moves the cursor to row 0.
             DataGridView dgvMdi = dgvMain;
+            // The lines were saved too: reload the cached lines that a click on the row shows.
+            t_05b = Sub.GetDt("select * from t_05b where d20=1 order by st");
             // Row the cursor is moved to at the end. It stays 0 unless one of the two branches
             // runs.
             int gorow_decide = 0;
@@ -569,15 +571,14 @@ namespace MivoVex.UI
             DateTime st = DateTime.Now;
             DataGridView dgv = (DataGridView)sender;
             // The click is ignored on the header (-1), on the trailing new row, and on rows with
-            // an empty sid. "dgvMain_SID" and "dgvMain_sid" both reach the same column, because
-            // column lookup by name ignores case.
-            if (e.RowIndex != dgv.NewRowIndex && e.RowIndex != -1 && !string.IsNullOrEmpty(dgv.CurrentRow.Cells["dgvMain_SID"].EditedFormattedValue.ToString().Trim()))
+            // an empty sid.
+            if (e.RowIndex != dgv.NewRowIndex && e.RowIndex != -1 && !string.IsNullOrEmpty(dgv.CurrentRow.Cells["dgvMain_sid"].EditedFormattedValue.ToString().Trim()))
             {
                 // Loads the lines from the cached t_05b table, so they reflect the most recent
                 // search, not the database as it is now.
-                showDandetail(dgvDetail, dgv.CurrentRow.Cells["dgvMain_SID"].EditedFormattedValue.ToString().Trim(), t_05b, this);
-                ssDetail_lbl1.Text = string.Format("单据：{0} 的详细信息", dgv.CurrentRow.Cells["dgvMain_SID"].Value.ToString());
-                ssMain_lbl1.Text = string.Format("单据：{0} 的概要信息", dgv.CurrentRow.Cells["dgvMain_SID"].Value.ToString());
+                showDandetail(dgvDetail, dgv.CurrentRow.Cells["dgvMain_sid"].EditedFormattedValue.ToString().Trim(), t_05b, this);
+                ssDetail_lbl1.Text = string.Format("单据：{0} 的详细信息", dgv.CurrentRow.Cells["dgvMain_sid"].Value.ToString());
+                ssMain_lbl1.Text = string.Format("单据：{0} 的概要信息", dgv.CurrentRow.Cells["dgvMain_sid"].Value.ToString());
                 ssMain_lbl6.Text = string.Format("第{0}行/共{1}行", (e.RowIndex + 1), (dgvMain.Rows.Count - 1));
                 ssDetail_lbl6.Text = string.Format("共{0}行", (dgvDetail.Rows.Count - 1));
                 // Every accepted click also flips the row's check box, so a single click both
@@ -775,7 +776,7 @@ namespace MivoVex.UI
         {
             // Double-click opens the selected receipt in mode 0. It uses the same row guard as a
             // single click.
-            if (e.RowIndex != dgvMain.NewRowIndex && e.RowIndex != -1 && !string.IsNullOrEmpty(dgvMain.CurrentRow.Cells["dgvMain_SID"].EditedFormattedValue.ToString().Trim()))
+            if (e.RowIndex != dgvMain.NewRowIndex && e.RowIndex != -1 && !string.IsNullOrEmpty(dgvMain.CurrentRow.Cells["dgvMain_sid"].EditedFormattedValue.ToString().Trim()))
             {
                 //弹出子窗体之前先调用类的实例化
                 StockInForm2 frmChild = new StockInForm2(0, dgvMain, dgvDetail);
@@ -789,7 +790,7 @@ namespace MivoVex.UI
         {
             //判断是否在最后一行
             //判断是否选中
-            if (dgvMain.CurrentRow != null && dgvMain.CurrentRow.Index != dgvMain.NewRowIndex && !string.IsNullOrEmpty(dgvMain.CurrentRow.Cells["dgvMain_SID"].EditedFormattedValue.ToString().Trim()))
+            if (dgvMain.CurrentRow != null && dgvMain.CurrentRow.Index != dgvMain.NewRowIndex && !string.IsNullOrEmpty(dgvMain.CurrentRow.Cells["dgvMain_sid"].EditedFormattedValue.ToString().Trim()))
             {
                 //判断是否已经被审核了
                 if (dgvMain.CurrentRow.Cells["dgvMain_s09"].EditedFormattedValue.ToString().Trim() != "-")

@@ -392,8 +392,7 @@ namespace MivoVex.UI
                 SaveDan(this, 1);
                 if (!saveSucceeded) return; // 保存失败：保持可写状态，不刷新列表
                 // The new bill is sent through refreshMdiRowsHandler with the code 1 for new and 2 for edited,
-                // together with sharedItems, which still holds the last column sum setting from
-                // CellEndEdit.
+                // together with sharedItems, which SaveDan has filled with the saved header.
                 refreshMdiRowsHandler.Invoke(sharedItems, 1);
             }
             else if (sourceKind == 2 || sourceKind == 0)

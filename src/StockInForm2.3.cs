@@ -27,9 +27,9 @@ namespace MivoVex.UI
                     MessageBoxIcon.Asterisk);
                 return;
             }
-            // Rows in t_05b with d20=0 and a matching s18 count as outbound use of these goods;
-            // quotes are doubled so the text stays inside the SQL literal.
-            string wherestr = string.Format("select top 1 id from t_05b where d20=0 and s18='{0}'", customerBox.Text.Trim().Replace("'", "''"));
+            // Outbound lines (d20=0) whose s18 holds this receipt's number count as outbound use of
+            // these goods; quotes are doubled so the text stays inside the SQL literal.
+            string wherestr = string.Format("select top 1 id from t_05b where d20=0 and s18='{0}'", cmbsid.Text.Trim().Replace("'", "''"));
             if (FormHelper.Exist(wherestr) == true)
             {
                 MessageBox.Show("这张单据上的货品已经被出过库了，或者已经保存了出库单正准备出库，不能执行此操作！" +

@@ -121,6 +121,8 @@ namespace MivoVex.Tests
         public readonly Queue<DialogResult> Answers = new Queue<DialogResult>();
         public readonly Queue<string> Inputs = new Queue<string>();
         public Action<Form> OnForm;
+        /// <summary>The first exception a form job threw; Dispose rethrows it.</summary>
+        public Exception Failure;
         private readonly Timer timer = new Timer();
         private readonly HashSet<Form> seen = new HashSet<Form>();
 
@@ -169,7 +171,14 @@ namespace MivoVex.Tests
                 }
                 else if (OnForm != null)
                 {
-                    OnForm(f);
+                    // Posted, so that the timer returns first: Mono's timer does not fire again
+                    // while its handler runs, and the job may open dialogs of its own.
+                    Action<Form> job = OnForm;
+                    f.BeginInvoke(new Action(() =>
+                    {
+                        try { job(f); }
+                        catch (Exception ex) { Failure = Failure ?? ex; f.Close(); }
+                    }));
                 }
             }
         }
@@ -186,6 +195,10 @@ namespace MivoVex.Tests
         {
             timer.Stop();
             timer.Dispose();
+            if (Failure != null)
+            {
+                throw new InvalidOperationException(Failure.Message, Failure);
+            }
         }
     }
 }
