@@ -6,6 +6,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using AppGlobals;
+using cnkis;
 
 public static partial class FormHelper
 {
@@ -231,33 +232,7 @@ public static partial class FormHelper
             {
                 sum = sum / n;
             }
-            string v = string.Format(cs[2], sum);
-            dgv[cs[0], dgv.NewRowIndex].Value = v;
-            if (!v.Equals(dgv[cs[0], dgv.NewRowIndex].Value))
-            {
-                // Mono 不保存新行中的值：换成保存值的单元格
-                dgv.Rows[dgv.NewRowIndex].Cells[cs[0]] = new NewRowCell();
-                dgv[cs[0], dgv.NewRowIndex].Value = v;
-            }
-        }
-    }
-
-    /// <summary>
-    /// 新行中保存所写值的单元格(Mono 的新行总是显示 DefaultNewRowValue)
-    /// </summary>
-    private class NewRowCell : DataGridViewTextBoxCell
-    {
-        private object kept;
-
-        public override object DefaultNewRowValue
-        {
-            get { return kept; }
-        }
-
-        protected override bool SetValue(int rowIndex, object value)
-        {
-            kept = value;
-            return base.SetValue(rowIndex, value);
+            SetNewRowValue(dgv, dgv.Columns[cs[0]].Index, string.Format(cs[2], sum));
         }
     }
 
@@ -331,11 +306,69 @@ public static partial class FormHelper
     }
 
     /// <summary>
-    /// 将表格导出为 Excel 可以打开的文件：标题两行，然后是表头与数据行
+    /// 将表格导出为制表符分隔的 Excel 文件：空行、两行标题、表头、数据行(去掉最后 ix 列)。
+    /// 导出的行数为 PublicSettings.IntZs，版本检验通过时导出全部行
     /// </summary>
     public static void dgvtocsv(DataGridView dgv, string fileName, int ix, string str1, string str2)
     {
-        dgvtocsv_dandetail(dgv, fileName, ix, str1, str2, string.Empty, string.Empty, string.Empty);
+        SaveFileDialog sd = new SaveFileDialog();
+        sd.Filter = "Excel文件(*.xls)|*.xls";
+        sd.FilterIndex = 0;
+        sd.Title = "将数据保存为Excel文件";
+        sd.FileName = fileName;
+        if (sd.ShowDialog() != DialogResult.OK)
+        {
+            return;
+        }
+        int kk = PublicSettings.IntZs;
+        if (kk == Convert.ToInt16(Cipher.jie("omtfwamS7JE=")) && PublicSettings.IsTrial != Convert.ToInt16(Cipher.jie("f6GWqlISErk=")))
+        {
+            kk = dgv.Rows.Count;
+        }
+        else if (dgv.Rows.Count < kk)
+        {
+            kk = dgv.Rows.Count;
+        }
+        try
+        {
+            using (StreamWriter sw = new StreamWriter(sd.OpenFile(), Encoding.GetEncoding(0)))
+            {
+                sw.WriteLine("");
+                sw.WriteLine(str1);
+                sw.WriteLine(str2);
+                StringBuilder sb = new StringBuilder();
+                for (int i = 0; i < dgv.ColumnCount - ix; i++)
+                {
+                    if (dgv.Columns[i].Visible && dgv.Columns[i].Name.IndexOf("_chk") < 0)
+                    {
+                        sb.Append(sb.Length > 0 ? "\t" : "").Append(dgv.Columns[i].HeaderText);
+                    }
+                }
+                sw.WriteLine(sb.ToString());
+                for (int j = 0; j < kk; j++)
+                {
+                    sb.Length = 0;
+                    bool first = true;
+                    for (int i = 0; i < dgv.ColumnCount - ix; i++)
+                    {
+                        if (dgv.Columns[i].Visible && dgv.Columns[i].Name.IndexOf("_chk") < 0)
+                        {
+                            sb.Append(first ? "" : "\t").Append(string.Format("{0}", dgv[i, j].Value).Trim());
+                            first = false;
+                        }
+                    }
+                    sw.WriteLine(sb.ToString());
+                }
+            }
+            if (MessageBox.Show("数据已经成功保存为Excel文件,现在是否需要打开该文件?", "操作提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            {
+                System.Diagnostics.Process.Start(sd.FileName);
+            }
+        }
+        catch (Exception ex)
+        {
+            MessageBox.Show(ex.ToString());
+        }
     }
     #endregion
 

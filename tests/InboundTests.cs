@@ -130,6 +130,23 @@ namespace MivoVex.Tests
                 Assert.Contains("有1张因为入库的这些货品已经了出库", d.Last);
                 Assert.Equal("1", Sub.GetOneStr("select count(id) from t_05"));
 
+                // 导出: the list (capped at IntZs rows in this edition) and the document
+                string dir = Kit.TempDir();
+                d.Files.Enqueue(dir + "list.xls");
+                Kit.Click(list, "tsbDc_danlst_Click");
+                string[] rows = System.IO.File.ReadAllLines(dir + "list.xls");
+                Assert.Contains("单据号码", rows[3]);
+                Assert.StartsWith(sid, rows[4]);
+                Assert.Equal(6, rows.Length);
+                d.Files.Enqueue(dir + "dan.xls");
+                d.OnForm = f => { Kit.Click(f, "mnuExport_Click"); f.Close(); };
+                main.CurrentCell = main["dgvMain_sid", 0];
+                Kit.Call(list, "dgvMain_CellClick", main, new DataGridViewCellEventArgs(main.Columns["dgvMain_sid"].Index, 0));
+                Kit.Call(list, "dgvMain_CellDoubleClick", main, new DataGridViewCellEventArgs(0, 0));
+                string dan = System.IO.File.ReadAllText(dir + "dan.xls");
+                Assert.Contains("甲", dan);
+                Assert.Contains("钢材", dan);
+
                 Kit.Exec("delete from t_05b where sid='CK1'");
                 Check(main, 0);
                 Kit.Click(list, "tsbSC_Click");

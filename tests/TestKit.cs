@@ -120,6 +120,8 @@ namespace MivoVex.Tests
         public readonly List<string> Messages = new List<string>();
         public readonly Queue<DialogResult> Answers = new Queue<DialogResult>();
         public readonly Queue<string> Inputs = new Queue<string>();
+        /// <summary>Paths a file dialog is answered with.</summary>
+        public readonly Queue<string> Files = new Queue<string>();
         public Action<Form> OnForm;
         /// <summary>The first exception a form job threw; Dispose rethrows it.</summary>
         public Exception Failure;
@@ -157,6 +159,25 @@ namespace MivoVex.Tests
                     FieldInfo fi = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                     Messages.Add(fi != null ? (string)fi.GetValue(f) : f.Text);
                     f.DialogResult = Answers.Count > 0 ? Answers.Dequeue() : DialogResult.OK;
+                }
+                else if (type.Contains("CommonDialog"))
+                {
+                    string path = Files.Dequeue();
+                    foreach (Control c in f.Controls)
+                    {
+                        ComboBox cb = c as ComboBox;
+                        if (cb != null && cb.DropDownStyle == ComboBoxStyle.DropDown && cb.GetType() == typeof(ComboBox))
+                        {
+                            cb.Text = path;
+                        }
+                    }
+                    foreach (Control c in f.Controls)
+                    {
+                        if (c is Button && (c.Text == "Save" || c.Text == "Open"))
+                        {
+                            ((Button)c).PerformClick();
+                        }
+                    }
                 }
                 else if (f.GetType() == typeof(Form))
                 {
