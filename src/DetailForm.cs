@@ -106,10 +106,10 @@ namespace MivoVex.UI
                             dgvDetail["dgvDetail_d06", dgvDetail.NewRowIndex - 1].Value = string.Format(PublicSettings.XswFmtStr_Je, Convert.ToDecimal(hp[27].Trim())); //装卸费
                             dgvDetail["dgvDetail_d07", dgvDetail.NewRowIndex - 1].Value = string.Format(PublicSettings.XswFmtStr_Je, Convert.ToDecimal(hp[28].Trim()));  //理仓费
                             dgvDetail["dgvDetail_d08", dgvDetail.NewRowIndex - 1].Value = string.Format(PublicSettings.XswFmtStr_Je, Convert.ToDecimal(hp[29].Trim()));    //托盘货架费
-                            // Names and columns cross here: d03 reads column d02, and d02 reads
-                            // column d03. The fee below uses d02, which is the value in column
-                            // d03. Example: quantity 10, price 3, 61 days on "吨/天" gives 10 * 3 *
-                            // 61 = 1830.
+                            // Names and columns cross here: d03 reads column d02 (area), and d02
+                            // reads column d03 (weight). The 吨 modes use d02, the 平方米 modes d03,
+                            // as the repricing on edit does. Example: weight 10, price 3, 61 days
+                            // on "吨/天" gives 10 * 3 * 61 = 1830.
                             decimal d02 = 0, d03 = 0, d04 = 0, d09 = 0;
                             // Values are read back from the formatted cells, so the fee uses the
                             // quantity and price as rounded by the display formats, not the raw
@@ -142,13 +142,13 @@ namespace MivoVex.UI
                             {
                                 d09 = Convert.ToDecimal(ts.TotalDays);
                                 dgvDetail["dgvDetail_d09", dgvDetail.NewRowIndex - 1].Value = string.Format("{0}天", string.Format(PublicSettings.XswFmtStr_Sl, d09));
-                                dgvDetail["dgvDetail_d10", dgvDetail.NewRowIndex - 1].Value = string.Format(PublicSettings.XswFmtStr_Je, d02 * d04 * d09);
+                                dgvDetail["dgvDetail_d10", dgvDetail.NewRowIndex - 1].Value = string.Format(PublicSettings.XswFmtStr_Je, d03 * d04 * d09);
                             }
                             else if (s20 == "平方米/月")
                             {
                                 d09 = Convert.ToDecimal(ts.TotalDays / 30.5);
                                 dgvDetail["dgvDetail_d09", dgvDetail.NewRowIndex - 1].Value = string.Format("{0}月", string.Format(PublicSettings.XswFmtStr_Sl, d09));
-                                dgvDetail["dgvDetail_d10", dgvDetail.NewRowIndex - 1].Value = string.Format(PublicSettings.XswFmtStr_Je, d02 * d04 * d09);
+                                dgvDetail["dgvDetail_d10", dgvDetail.NewRowIndex - 1].Value = string.Format(PublicSettings.XswFmtStr_Je, d03 * d04 * d09);
                             }
 
                             dgvDetail["dgvDetail_d11", dgvDetail.NewRowIndex - 1].Value = string.Format(PublicSettings.XswFmtStr_Je, Convert.ToDecimal(hp[32].Trim()));

@@ -271,11 +271,9 @@ namespace MivoVex.UI
             // The window title is saved so the progress text can be shown in it and the title
             // restored afterwards.
             string aa = frm.Text;
-            // CnDbType 0 reads through OleDb and 1 through SqlClient. Only the OleDb branch adds
-            // rows.
-            if (PublicSettings.CnDbType == 0)
+            // CnDbType 0 reads through OleDb and 1 through SqlClient; one loop adds the rows.
             {
-                OleDbDataReader dr = Sub.GetOleDbReader(sqlstr);
+                System.Data.Common.DbDataReader dr = PublicSettings.CnDbType == 0 ? (System.Data.Common.DbDataReader)Sub.GetOleDbReader(sqlstr) : Sub.GetSqlReader(sqlstr);
                 while (dr.Read())
                 {
                     dgv.Rows.Add();
@@ -335,10 +333,6 @@ namespace MivoVex.UI
                     frm.Text = string.Format("{0}-正在生成数据，请稍等【{1}】", aa, i.ToString());
                 }
             }
-            else if (PublicSettings.CnDbType == 1)
-            {
-                SqlDataReader dr = Sub.GetSqlReader(sqlstr);
-            }
             //表格合计行
             ArrayList cs = new ArrayList();
             cs.Add(String.Format("dgvMain_d01|1|{0}", PublicSettings.XswFmtStr_Sl));
@@ -378,9 +372,8 @@ namespace MivoVex.UI
             // Single quotes are doubled because the sid is placed inside a quoted SQL literal. A
             // null sid becomes an empty string.
             string danIdSql = (DanID ?? "").Replace("'", "''");
-            if (PublicSettings.CnDbType == 0)
             {
-                OleDbDataReader dr = Sub.GetOleDbReader(string.Format("select * from T_05B where sid='{0}' order by st", danIdSql));
+                System.Data.Common.DbDataReader dr = PublicSettings.CnDbType == 0 ? (System.Data.Common.DbDataReader)Sub.GetOleDbReader(string.Format("select * from T_05B where sid='{0}' order by st", danIdSql)) : Sub.GetSqlReader(string.Format("select * from T_05B where SID='{0}' order by ST", danIdSql));
                 while (dr.Read())
                 {
                     dgv.Rows.Add();
@@ -443,12 +436,6 @@ namespace MivoVex.UI
                     i++;
                     frm.Text = string.Format("{0}-正在生成数据，请稍等【{1}】", aa, i.ToString());
                 }
-            }
-            else if (PublicSettings.CnDbType == 1)
-            {
-                SqlDataReader dr = Sub.GetSqlReader(string.Format("select * from T_05B where SID='{0}' order by ST", danIdSql));
-                i++;
-                frm.Text = string.Format("{0}-正在生成数据，请稍等【{1}】", aa, i.ToString());
             }
             //表格合计行
             ArrayList cs = new ArrayList();

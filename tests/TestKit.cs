@@ -146,6 +146,9 @@ namespace MivoVex.Tests
 
         private void Tick(object sender, EventArgs e)
         {
+            // Restarted on every tick: Mono's timer can stay silent after nested modal loops.
+            timer.Stop();
+            timer.Start();
             foreach (Form f in new List<Form>(EnumerateForms()))
             {
                 if (seen.Contains(f) || !f.Visible || !f.Modal)
