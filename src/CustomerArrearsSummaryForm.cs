@@ -60,9 +60,9 @@ namespace MivoVex.UI
             {
                 for (int i = 0; i < mydr1.Length; i++)
                 {
-                    // The opening debt is computed by FormHelper.khqk from all ledger rows, using
-                    // dtTo rather than dtFrom as the date argument.
-                    decimal sqkh = FormHelper.khqk(mydt1, mydr1[i]["s01"].ToString().Trim(), dtTo.Value, 0);
+                    // The opening debt is computed by FormHelper.khqk from all ledger rows dated
+                    // before dtFrom.
+                    decimal sqkh = FormHelper.khqk(mydt1, mydr1[i]["s01"].ToString().Trim(), dtFrom.Value, 0);
                     decimal je_yh = 0;
                     decimal je_ys = 0;
                     decimal je_yk = 0;
@@ -103,8 +103,9 @@ namespace MivoVex.UI
                         }
                         else if (mydr2[j]["s19"].ToString().Trim() == "本单免费")
                         {
-                            // A free order adds its whole d09 to the discount and nothing to the
-                            // new debt.
+                            // A free order adds its whole d09 to the new debt and to the discount,
+                            // as the detail query does, so the debt does not change.
+                            je_yh += Convert.ToDecimal(mydr2[j]["d09"].ToString().Trim());
                             je_yk += Convert.ToDecimal(mydr2[j]["d09"].ToString().Trim());
                         }
                         else if (mydr2[j]["s19"].ToString().Trim() == "收款登记")

@@ -52,7 +52,7 @@ namespace MivoVex.UI
 
                     // This opening amount is both the first row's sq and the starting point of the
                     // running balance qmye. The total row's sq reuses it too.
-                    Decimal ecqk = FormHelper.khqk(dt, kk[i]["s01"].ToString().Trim(), dtTo.Value, 0);
+                    Decimal ecqk = FormHelper.khqk(dt, kk[i]["s01"].ToString().Trim(), dtFrom.Value, 0);
 
                     Decimal tfje = 0;
                     Decimal thje = 0;

@@ -162,14 +162,16 @@ namespace MivoVex.UI
             // Creation time, change time and payment date all take the picker value, not the
             // clock.
             string DT01 = NowSt, DT88 = NowSt, DT99 = NowSt;
+            // Date literals: #...# for Access (OleDb), '...' for SQL Server.
+            string Q = AppGlobals.PublicSettings.CnDbType == 0 ? "#" : "'";
 
             if (isAdd == true) //添加
             {
                 ST = BillNumbering.GetNewDanSt(dt01.Value, int.Parse(D20.ToString()));
-                // Text goes through SqlText so embedded quotes are doubled. Dates sit between #
-                // marks, the date literal form of the OleDb/Access SQL used here.
-                list.Add(string.Format("insert into T_05 (SID,S01,S05,S08,S09,S10,S11,S12,S13,S20,D10,D20,DT01,DT88,S88,DT99,S99,ST,D99,s19) values ('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}',{10},{11},#{12}#,#{13}#,'{14}',#{15}#,'{16}','{17}',{18},'{19}')",
-                                        SqlText(S01), SqlText(S02), SqlText(S05), SqlText(S08), SqlText(S09), SqlText(S10), SqlText(S11), SqlText(S12), SqlText(S13), SqlText(S20), D10, D20, DT01, DT88, SqlText(S88), DT99, SqlText(S99), ST, D99, "收款登记"));
+                // Text goes through SqlText so embedded quotes are doubled. Dates sit between the
+                // edition's date delimiters Q.
+                list.Add(string.Format("insert into T_05 (SID,S01,S05,S08,S09,S10,S11,S12,S13,S20,D10,D20,DT01,DT88,S88,DT99,S99,ST,D99,s19) values ('{0}','{1}','{2}','{3}','{4}','{5}','{6}','{7}','{8}','{9}',{10},{11},{20}{12}{20},{20}{13}{20},'{14}',{20}{15}{20},'{16}','{17}',{18},'{19}')",
+                                        SqlText(S01), SqlText(S02), SqlText(S05), SqlText(S08), SqlText(S09), SqlText(S10), SqlText(S11), SqlText(S12), SqlText(S13), SqlText(S20), D10, D20, DT01, DT88, SqlText(S88), DT99, SqlText(S99), ST, D99, "收款登记", Q));
 
                 if (AppGlobals.Sub.ExeSqlNonQuery(list) == 1)
                 {
@@ -216,8 +218,8 @@ namespace MivoVex.UI
                 // The where clause uses the old sid, so a changed code renames the row instead of
                 // adding one. s08, s88 and dt88 are left out, so the stored creator and creation
                 // time stay as they were.
-                list.Add(string.Format("update t_05 set sid='{0}',dt01=#{1}#,s01='{2}',s05='{3}',s10='{4}',s11='{5}',s12='{6}',s13='{7}',s20='{8}',d10={9},dt99=#{10}#,s99='{11}',st='{12}' where sid='{13}'",
-                                       SqlText(S01), DT01, SqlText(S02), SqlText(S05), SqlText(S10), SqlText(S11), SqlText(S12), SqlText(S13), SqlText(S20), D10, DT99, SqlText(S99), ST, SqlText(oldDanSid)));
+                list.Add(string.Format("update t_05 set sid='{0}',dt01={14}{1}{14},s01='{2}',s05='{3}',s10='{4}',s11='{5}',s12='{6}',s13='{7}',s20='{8}',d10={9},dt99={14}{10}{14},s99='{11}',st='{12}' where sid='{13}'",
+                                       SqlText(S01), DT01, SqlText(S02), SqlText(S05), SqlText(S10), SqlText(S11), SqlText(S12), SqlText(S13), SqlText(S20), D10, DT99, SqlText(S99), ST, SqlText(oldDanSid), Q));
 
                 if (AppGlobals.Sub.ExeSqlNonQuery(list) == 1)
                 {
