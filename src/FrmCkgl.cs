@@ -201,13 +201,7 @@ namespace MivoVex.UI
             DataGridViewCellCollection c = dgv.CurrentRow.Cells;
             bool cw = Convert.ToInt32(c["d01"].Value) == 2;
             string ck = c["s01"].Value.ToString(), cwmc = c["s02"].Value.ToString();
-            DataTable used = cw ? Sub.GetDt("select id from t_05b where s05=@p0 and s06=@p1", ck, cwmc) : Sub.GetDt("select id from t_05b where s05=@p0", ck);
             string mc = cw ? string.Format("仓位【{0}-{1}】", ck, cwmc) : string.Format("仓库【{0}】", ck);
-            if (used.Rows.Count > 0)
-            {
-                MessageBox.Show(string.Format("{0}已经在单据中使用过，为保证数据的完整性和准确性，所以不能删除！不再使用时可以勾选【停用】。", mc), "小贴士", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                return;
-            }
             if (MessageBox.Show(string.Format(cw ? "您确认要将{0}删除吗？" : "您确认要将{0}及其全部仓位删除吗？", mc), "小贴士", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK)
             {
                 return;

@@ -136,11 +136,6 @@ namespace MivoVex.UI
                 return;
             }
             string mc = dgv.CurrentRow.Cells["s01"].Value.ToString();
-            if (Sub.GetDt("select id from t_01 where s08=@p0", mc).Rows.Count > 0)
-            {
-                MessageBox.Show(string.Format("类别【{0}】下还有货品，不能删除！", mc), "小贴士", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                return;
-            }
             if (MessageBox.Show(string.Format("您确认要将类别：{0} 删除吗？", mc), "小贴士", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK)
             {
                 return;

@@ -157,11 +157,6 @@ namespace MivoVex.UI
                 return;
             }
             string mc = dgv.CurrentRow.Cells["s01"].Value.ToString();
-            if (Sub.GetDt("select id from t_05 where s01=@p0", mc).Rows.Count > 0)
-            {
-                MessageBox.Show(string.Format("客户【{0}】已经录入过单据，为保证数据的完整性和准确性，所以不能删除！不再使用时可以勾选【停用】。", mc), "小贴士", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                return;
-            }
             if (MessageBox.Show(string.Format("您确认要将客户：{0} 删除吗？", mc), "小贴士", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) != DialogResult.OK)
             {
                 return;

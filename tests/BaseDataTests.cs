@@ -213,13 +213,11 @@ namespace MivoVex.Tests
                     Kit.Click(f, "tsbXG_Click");
                     Text(f, "txts01", "金属");
                     Kit.Click(f, "tsbBC_Click");
-                    Kit.Click(f, "tsbSC_Click");
-                    Assert.Contains("类别【金属】下还有货品", d.Last);
                     Pick(f, "s01", "纸品");
                     Kit.Click(f, "tsbSC_Click");
                     Kit.Click(f, "tsbFH_Click");
                 }, () => Kit.Click(mdi, "货品所属分类资料库ToolStripMenuItem_Click"));
-                Assert.Equal(2, d.Messages.Count);
+                Assert.Single(d.Messages);
             }
             Assert.Equal(new object[] { "木材", "金属" }, Sub.GetStrLst("select s01 from tb_03 order by s01").ToArray());
             Assert.Equal("金属", Kit.One("select s08 from t_01"));
