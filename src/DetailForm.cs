@@ -3,7 +3,6 @@ using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Collections;
-using Microsoft.Reporting.WinForms;
 using System.Management;
 using AppGlobals;
 #endregion
