@@ -183,7 +183,7 @@ namespace MivoVex.UI
                 // The handling options depend on the cash received, as in txtd10_Leave; the
                 // stored choice is then selected (and kept even if it is not one of the two).
                 receiptModeCombo.Items.Clear();
-                if (toDec(cashReceivedBox.Text) != 0)
+                if (FormHelper.ToDec(cashReceivedBox.Text) != 0)
                 {
                     receiptModeCombo.Items.Add("余额记入应收款");
                     receiptModeCombo.Items.Add("按现收款结算");
@@ -316,8 +316,8 @@ namespace MivoVex.UI
                 int[] pos = { 3, 6, 9 };
                 for (int i = 0; i < 3; i++)
                 {
-                    decimal kcs = toDec(b[pos[i]]);
-                    decimal cur = toDec(cellText(dr, cols[i]));
+                    decimal kcs = FormHelper.ToDec(b[pos[i]]);
+                    decimal cur = FormHelper.ToDec(cellText(dr, cols[i]));
                     dr.Cells[cols[i]].Tag = string.Format(PublicSettings.XswFmtStr_Sl, Math.Max(kcs, cur));
                 }
             }
@@ -418,13 +418,13 @@ namespace MivoVex.UI
                 {
                     if (dr.Index != dgvDetail.NewRowIndex)
                     {
-                        d += toDec(cellText(dr, col));
+                        d += FormHelper.ToDec(cellText(dr, col));
                     }
                 }
             }
             else
             {
-                d = toDec(txt.Text);
+                d = FormHelper.ToDec(txt.Text);
             }
             txt.Text = string.Format(PublicSettings.XswFmtStr_Je, d);
             return d;
@@ -463,8 +463,8 @@ namespace MivoVex.UI
 
         private bool saveDanCore(DetailForm frm, int lx)
         {
-            DateTime now = noMs(DateTime.Now);
-            DateTime dt01 = noMs(frm.DatePicker.Value);
+            DateTime now = FormHelper.NoMs(DateTime.Now);
+            DateTime dt01 = FormHelper.NoMs(frm.DatePicker.Value);
             string czy = PublicSettings.PubCzy.Name ?? "";
             string sid = frm.cmbsid.Text.Trim();
             string oldSid = frm.cmbsid.Tag == null ? "" : frm.cmbsid.Tag.ToString().Trim();
@@ -533,7 +533,7 @@ namespace MivoVex.UI
             }
             else
             {
-                dt88 = noMs(dt88);
+                dt88 = FormHelper.NoMs(dt88);
                 s88 = string.IsNullOrEmpty(createdBy) ? czy : createdBy;
             }
 
@@ -542,21 +542,21 @@ namespace MivoVex.UI
             foreach (DataGridViewRow dr in frm.dgvDetail.Rows)
             {
                 if (dr.Index == frm.dgvDetail.NewRowIndex) { continue; }
-                sum01 += Math.Abs(toDec(cellText(dr, "dgvDetail_d01")));
-                sum02 += Math.Abs(toDec(cellText(dr, "dgvDetail_d02")));
-                sum03 += Math.Abs(toDec(cellText(dr, "dgvDetail_d03")));
+                sum01 += Math.Abs(FormHelper.ToDec(cellText(dr, "dgvDetail_d01")));
+                sum02 += Math.Abs(FormHelper.ToDec(cellText(dr, "dgvDetail_d02")));
+                sum03 += Math.Abs(FormHelper.ToDec(cellText(dr, "dgvDetail_d03")));
             }
 
-            decimal d04 = toDec(frm.TotalAmountBox.Text);
-            decimal d05 = toDec(frm.loadingFeeBox.Text);
-            decimal d06 = toDec(frm.deliveryFeeBox.Text);
-            decimal d07 = toDec(frm.supervisionFeeBox.Text);
-            decimal d08 = toDec(frm.otherFeeBox.Text);
-            decimal d09 = toDec(frm.receivableBox.Text);
-            decimal d10 = toDec(frm.cashReceivedBox.Text);
-            decimal d11 = toDec(frm.amountBox11.Text);
-            decimal d12 = toDec(frm.amountBox12.Text);
-            decimal d13 = toDec(frm.amountBox13.Text);
+            decimal d04 = FormHelper.ToDec(frm.TotalAmountBox.Text);
+            decimal d05 = FormHelper.ToDec(frm.loadingFeeBox.Text);
+            decimal d06 = FormHelper.ToDec(frm.deliveryFeeBox.Text);
+            decimal d07 = FormHelper.ToDec(frm.supervisionFeeBox.Text);
+            decimal d08 = FormHelper.ToDec(frm.otherFeeBox.Text);
+            decimal d09 = FormHelper.ToDec(frm.receivableBox.Text);
+            decimal d10 = FormHelper.ToDec(frm.cashReceivedBox.Text);
+            decimal d11 = FormHelper.ToDec(frm.amountBox11.Text);
+            decimal d12 = FormHelper.ToDec(frm.amountBox12.Text);
+            decimal d13 = FormHelper.ToDec(frm.amountBox13.Text);
 
             string s02 = frm.addressCombo.Text.Trim();
             string s03 = frm.phoneCombo.Text.Trim();
@@ -571,7 +571,7 @@ namespace MivoVex.UI
             ArrayList sqls = new ArrayList();
             if (isNew)
             {
-                sqls.Add(insertCmd("T_05",
+                sqls.Add(FormHelper.InsertCmd("T_05",
                     new string[] { "sid", "dt01", "s01", "s02", "s03", "s04", "s08", "s09", "s10", "s11", "s12", "s13", "s19", "s20",
                         "d01", "d02", "d03", "d04", "d05", "d06", "d07", "d08", "d09", "d10", "d11", "d12", "d13", "d20",
                         "dt02", "dt03", "dt04", "dt88", "s88", "dt99", "s99", "st", "d99" },
@@ -612,14 +612,14 @@ namespace MivoVex.UI
                 {
                     lst = BillNumbering.GetNewDanSt(frm.DatePicker.Value, 0);
                 }
-                DateTime ldt02 = toDate(cellText(dr, "dgvDetail_dt02"), dt01);
-                DateTime ldt03 = toDate(cellText(dr, "dgvDetail_dt03"), ldt02);
-                DateTime ldt04 = toDate(cellText(dr, "dgvDetail_dt04"), ldt02);
+                DateTime ldt02 = FormHelper.ToDate(cellText(dr, "dgvDetail_dt02"), dt01);
+                DateTime ldt03 = FormHelper.ToDate(cellText(dr, "dgvDetail_dt03"), ldt02);
+                DateTime ldt04 = FormHelper.ToDate(cellText(dr, "dgvDetail_dt04"), ldt02);
                 DateTime ldt88 = now;
                 string ls88 = czy;
                 if (!isNew && !string.IsNullOrEmpty(cellText(dr, "dgvDetail_st")) && !string.IsNullOrEmpty(cellText(dr, "dgvDetail_s88")))
                 {
-                    ldt88 = toDate(cellText(dr, "dgvDetail_dt88"), now);
+                    ldt88 = FormHelper.ToDate(cellText(dr, "dgvDetail_dt88"), now);
                     ls88 = cellText(dr, "dgvDetail_s88");
                 }
                 string ls09 = cellText(dr, "dgvDetail_s09");
@@ -633,19 +633,19 @@ namespace MivoVex.UI
                     cellText(dr, "dgvDetail_s13"), cellText(dr, "dgvDetail_s14"), cellText(dr, "dgvDetail_s15"),
                     cellText(dr, "dgvDetail_s16"), khmc, cellText(dr, "dgvDetail_s18"), cellText(dr, "dgvDetail_s19"),
                     cellText(dr, "dgvDetail_s20"),
-                    -Math.Abs(toDec(cellText(dr, "dgvDetail_d01"))),
-                    -Math.Abs(toDec(cellText(dr, "dgvDetail_d02"))),
-                    -Math.Abs(toDec(cellText(dr, "dgvDetail_d03"))),
-                    toDec(cellText(dr, "dgvDetail_d04")), toDec(cellText(dr, "dgvDetail_d05")),
-                    toDec(cellText(dr, "dgvDetail_d06")), toDec(cellText(dr, "dgvDetail_d07")),
-                    toDec(cellText(dr, "dgvDetail_d08")), toDec(cellText(dr, "dgvDetail_d09")),
-                    toDec(cellText(dr, "dgvDetail_d10")), toDec(cellText(dr, "dgvDetail_d11")),
-                    toDec(cellText(dr, "dgvDetail_d12")), toDec(cellText(dr, "dgvDetail_d13")),
-                    toDec(cellText(dr, "dgvDetail_d14")), toDec(cellText(dr, "dgvDetail_d15")),
-                    toDec(cellText(dr, "dgvDetail_d16")), toDec(cellText(dr, "dgvDetail_d17")),
-                    toDec(cellText(dr, "dgvDetail_d18")), 0m, 0m,
+                    -Math.Abs(FormHelper.ToDec(cellText(dr, "dgvDetail_d01"))),
+                    -Math.Abs(FormHelper.ToDec(cellText(dr, "dgvDetail_d02"))),
+                    -Math.Abs(FormHelper.ToDec(cellText(dr, "dgvDetail_d03"))),
+                    FormHelper.ToDec(cellText(dr, "dgvDetail_d04")), FormHelper.ToDec(cellText(dr, "dgvDetail_d05")),
+                    FormHelper.ToDec(cellText(dr, "dgvDetail_d06")), FormHelper.ToDec(cellText(dr, "dgvDetail_d07")),
+                    FormHelper.ToDec(cellText(dr, "dgvDetail_d08")), FormHelper.ToDec(cellText(dr, "dgvDetail_d09")),
+                    FormHelper.ToDec(cellText(dr, "dgvDetail_d10")), FormHelper.ToDec(cellText(dr, "dgvDetail_d11")),
+                    FormHelper.ToDec(cellText(dr, "dgvDetail_d12")), FormHelper.ToDec(cellText(dr, "dgvDetail_d13")),
+                    FormHelper.ToDec(cellText(dr, "dgvDetail_d14")), FormHelper.ToDec(cellText(dr, "dgvDetail_d15")),
+                    FormHelper.ToDec(cellText(dr, "dgvDetail_d16")), FormHelper.ToDec(cellText(dr, "dgvDetail_d17")),
+                    FormHelper.ToDec(cellText(dr, "dgvDetail_d18")), 0m, 0m,
                     ldt02, ldt03, ldt04, ldt88, ls88, now, czy, lst, 0m };
-                sqls.Add(insertCmd("T_05B", lineCols, v));
+                sqls.Add(FormHelper.InsertCmd("T_05B", lineCols, v));
                 back.Add(new string[] { lst, ldt88.ToString("yyyy-MM-dd HH:mm:ss"), ls88, ls09 });
             }
             #endregion
@@ -731,20 +731,6 @@ namespace MivoVex.UI
 
         #region 辅助函数
         /// <summary>
-        /// "insert into 表 (列...) values (@p0, @p1 ...)"：每个参数只出现一次且按顺序，OleDb 也能按位置绑定。
-        /// </summary>
-        private static AppGlobals.SqlCmd insertCmd(string table, string[] cols, object[] vals)
-        {
-            StringBuilder p = new StringBuilder();
-            for (int i = 0; i < cols.Length; i++)
-            {
-                if (i > 0) { p.Append(","); }
-                p.Append("@p").Append(i);
-            }
-            return new AppGlobals.SqlCmd(string.Format("insert into {0} ({1}) values ({2})", table, string.Join(",", cols), p), vals);
-        }
-
-        /// <summary>
         /// "update 表 set 列=@p0 ... where 键=@pN"
         /// </summary>
         private static AppGlobals.SqlCmd updateCmd(string table, string[] cols, object[] vals, string keyCol, object key)
@@ -771,36 +757,9 @@ namespace MivoVex.UI
             return v == null || v == DBNull.Value ? "" : v.ToString().Trim();
         }
 
-        /// <summary>
-        /// 文字转为数字：全角转半角，去掉存放时间的单位(天、月)，不是数字的按 0 计。
-        /// </summary>
-        private static decimal toDec(string s)
-        {
-            if (s == null) { return 0; }
-            s = s.Trim();
-            if (FormHelper.IsQuanJiao(s)) { s = FormHelper.ToBanJiao(s); }
-            s = s.Replace("天", "").Replace("月", "").Trim();
-            if (string.IsNullOrEmpty(s) || !FormHelper.IsNumberByRegex(s)) { return 0; }
-            return Convert.ToDecimal(s);
-        }
-
         private static string fmtJe(string s)
         {
-            return string.Format(PublicSettings.XswFmtStr_Je, toDec(s));
-        }
-
-        private static DateTime toDate(string s, DateTime def)
-        {
-            DateTime d;
-            return DateTime.TryParse(s, out d) ? noMs(d) : def;
-        }
-
-        /// <summary>
-        /// 去掉毫秒：Access 的日期参数带毫秒时会报类型不符。
-        /// </summary>
-        private static DateTime noMs(DateTime d)
-        {
-            return new DateTime(d.Year, d.Month, d.Day, d.Hour, d.Minute, d.Second);
+            return string.Format(PublicSettings.XswFmtStr_Je, FormHelper.ToDec(s));
         }
 
         /// <summary>

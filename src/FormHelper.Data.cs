@@ -372,6 +372,59 @@ public static partial class FormHelper
     }
     #endregion
 
+    #region 单据保存
+    /// <summary>
+    /// 去掉毫秒：Access 的日期参数带毫秒时会报类型不符
+    /// </summary>
+    public static DateTime NoMs(DateTime d)
+    {
+        return new DateTime(d.Year, d.Month, d.Day, d.Hour, d.Minute, d.Second);
+    }
+
+    /// <summary>
+    /// 数字：全角转半角，去掉存放时间的单位(天、月)，不是数字的按 0 计
+    /// </summary>
+    public static decimal ToDec(object o)
+    {
+        if (o == null || o == DBNull.Value)
+        {
+            return 0;
+        }
+        if (o is decimal)
+        {
+            return (decimal)o;
+        }
+        string s = ToBanJiao(o.ToString().Trim()).Replace("天", "").Replace("月", "").Trim();
+        return IsNumberByRegex(s) ? Convert.ToDecimal(s) : 0;
+    }
+
+    /// <summary>
+    /// 日期(去掉毫秒)：不是日期时用 def
+    /// </summary>
+    public static DateTime ToDate(object o, DateTime def)
+    {
+        DateTime d;
+        if (o is DateTime)
+        {
+            return NoMs((DateTime)o);
+        }
+        return o != null && o != DBNull.Value && DateTime.TryParse(o.ToString().Trim(), out d) ? NoMs(d) : def;
+    }
+
+    /// <summary>
+    /// "insert into 表 (列...) values (@p0, @p1 ...)"：每个参数只出现一次且按顺序，OleDb 也能按位置绑定
+    /// </summary>
+    public static SqlCmd InsertCmd(string table, string[] cols, object[] vals)
+    {
+        StringBuilder p = new StringBuilder();
+        for (int i = 0; i < cols.Length; i++)
+        {
+            p.Append(i == 0 ? "" : ",").Append("@p").Append(i);
+        }
+        return new SqlCmd(string.Format("insert into {0} ({1}) values ({2})", table, string.Join(",", cols), p), vals);
+    }
+    #endregion
+
     #region 单据与库存
     /// <summary>
     /// 入库单能否删除：每张返回 "单号|1 可以删除或 0 已有出库"

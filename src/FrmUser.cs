@@ -131,7 +131,10 @@ namespace MivoVex.UI
         private void showqx(DataGridView dgv, string czybm)
         {
             dgv.Rows.Clear();
-            foreach (DataRow xm in AppGlobals.Sub.GetDt("select i20,s01 from tb_06b where s04=@p0 order by i20", czybm).Rows) { dgv.Rows.Add(xm[0].ToString(), xm[1]); }
+            foreach (DataRow xm in AppGlobals.Sub.GetDt("select i20,s01 from tb_06b where s04=@p0 order by i20", czybm).Rows)
+            {
+                dgv.Rows.Add(xm[0].ToString(), xm[1]);
+            }
             if (AppGlobals.PublicSettings.CnDbType == 0)
             {
                 System.Data.OleDb.OleDbDataReader dr = AppGlobals.Sub.GetOleDbReader(string.Format("select * from tb_06b where s04='{0}'", SqlText(czybm)));

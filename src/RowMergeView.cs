@@ -33,12 +33,6 @@ namespace MivoVex.UI
             Invalidate(new Rectangle(0, 0, Width, ColumnHeadersHeight));
         }
 
-        protected override void OnScroll(ScrollEventArgs e)
-        {
-            base.OnScroll(e);
-            ReDrawHead();
-        }
-
         protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
         {
             if (e.ColumnIndex >= 0 && e.RowIndex == -1 && PaintSpanHeader(e))

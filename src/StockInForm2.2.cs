@@ -389,8 +389,8 @@ namespace MivoVex.UI
                     return; // 整个方法 结束执行
                 }
 
-                SaveDan(this, 1);
-                if (!saveSucceeded) return; // 保存失败：保持可写状态，不刷新列表
+                // SaveDan reports its own failure; nothing is refreshed or locked then.
+                if (!SaveDan(this, 1)) return;
                 // The new bill is sent through refreshMdiRowsHandler with the code 1 for new and 2 for edited,
                 // together with sharedItems, which SaveDan has filled with the saved header.
                 refreshMdiRowsHandler.Invoke(sharedItems, 1);
@@ -398,8 +398,7 @@ namespace MivoVex.UI
             else if (sourceKind == 2 || sourceKind == 0)
             {
                 // 修改单据
-                SaveDan(this, 2);
-                if (!saveSucceeded) return;
+                if (!SaveDan(this, 2)) return;
                 refreshMdiRowsHandler.Invoke(sharedItems, 2);
             }
 

@@ -10,11 +10,6 @@ namespace MivoVex.UI
     public partial class StockInForm2 : Form
     {
         /// <summary>
-        /// 最近一次 SaveDan 的结果：mnuSave_Click 只在保存成功后刷新列表并锁定窗体
-        /// </summary>
-        private bool saveSucceeded = false;
-
-        /// <summary>
         /// t_05 与 t_05b 共用的 51 个字段，顺序就是列表 refreshRows 读取 cs 的顺序：
         /// sid, dt01, s01..s20, d01..d20, dt02..dt04, dt88, s88, dt99, s99, st, d99
         /// </summary>
@@ -45,11 +40,10 @@ namespace MivoVex.UI
         /// (cmbsid.Tag) 的表头，删除它的明细后重新 insert。全部语句放在一个事务里执行。
         /// 成功后 sharedItems 按列表 refreshRows 的顺序存放表头的 51 个字段，
         /// 单据号码、st 记回 cmbsid.Tag / remarkBox.Tag，每行明细的 st 记回 dgvDetail_st。
-        /// 结果记在 saveSucceeded 里，失败时已经提示过用户。
+        /// 成功返回 true；失败时已经提示过用户，返回 false。
         /// </summary>
-        private static void SaveDan(StockInForm2 frm, int lx)
+        private static bool SaveDan(StockInForm2 frm, int lx)
         {
-            frm.saveSucceeded = false;
             DataGridView dgv = frm.dgvDetail;
             // 正在编辑的单元格先提交，下面读到的才是最新的值
             dgv.EndEdit();
@@ -57,8 +51,8 @@ namespace MivoVex.UI
             string czy = PublicSettings.PubCzy.Name == null ? "" : PublicSettings.PubCzy.Name.Trim();
             string SID = frm.cmbsid.Text.Trim();
             string oldSid = frm.cmbsid.Tag == null ? "" : frm.cmbsid.Tag.ToString().Trim();
-            DateTime DT01 = QuMiao(frm.datePicker.Value);
-            DateTime NowDt = QuMiao(DateTime.Now);
+            DateTime DT01 = FormHelper.NoMs(frm.datePicker.Value);
+            DateTime NowDt = FormHelper.NoMs(DateTime.Now);
 
             // 表头 51 个字段的值，下标与 DanZdLst 相同
             object[] zhi = new object[DanZdLst.Length];
@@ -71,7 +65,7 @@ namespace MivoVex.UI
                     if (Sub.GetDt("select sid from T_05 where sid=@p0", SID).Rows.Count > 0)
                     {
                         MessageBox.Show(string.Format("操作失败：单据号码：{0} 已经存在，请换一个单据号码！", SID), "小贴士", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        return;
+                        return false;
                     }
                     // 新单据：没有录入的字段给默认值，日期不能为空(列表按日期格式读取)
                     for (int i = 0; i < DanZdLst.Length; i++)
@@ -95,32 +89,32 @@ namespace MivoVex.UI
                     if (string.IsNullOrEmpty(oldSid))
                     {
                         MessageBox.Show("操作失败：这张单据还没有保存过，不能修改！请点击【增加】重新录入单据。", "小贴士", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        return;
+                        return false;
                     }
                     DataTable dt = Sub.GetDt("select * from T_05 where sid=@p0", oldSid);
                     if (dt.Rows.Count == 0)
                     {
                         MessageBox.Show(string.Format("操作失败：单据：{0} 已经不存在了，可能已经被删除！", oldSid), "小贴士", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        return;
+                        return false;
                     }
                     if (dt.Rows[0]["s09"].ToString().Trim() != "-")
                     {
                         MessageBox.Show("这张单据已经被审核过了，不能执行此操作！如果一定要修改这张单据，请先反审核单据！", "小贴士", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        return;
+                        return false;
                     }
                     if (SID != oldSid && Sub.GetDt("select sid from T_05 where sid=@p0", SID).Rows.Count > 0)
                     {
                         MessageBox.Show(string.Format("操作失败：单据号码：{0} 已经存在，请换一个单据号码！", SID), "小贴士", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        return;
+                        return false;
                     }
                     // 修改：没有在窗体上的字段(制单人、审核人、建立时间、st 等)保持数据库中的原值
                     for (int i = 0; i < DanZdLst.Length; i++)
                     {
                         object o = dt.Columns.Contains(DanZdLst[i]) ? dt.Rows[0][DanZdLst[i]] : DBNull.Value;
                         if (DanZdLst[i].StartsWith("dt"))
-                            zhi[i] = ToRiqi(o, DT01);
+                            zhi[i] = FormHelper.ToDate(o, DT01);
                         else if (DanZdLst[i].StartsWith("d"))
-                            zhi[i] = ToShu(o);
+                            zhi[i] = FormHelper.ToDec(o);
                         else
                             zhi[i] = o == null || o == DBNull.Value ? "" : o.ToString().Trim();
                     }
@@ -131,7 +125,7 @@ namespace MivoVex.UI
             catch (Exception ex)
             {
                 MessageBox.Show(string.Format("保存失败！\r\n\r\n{0}", ex.Message), "小贴士", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                return;
+                return false;
             }
             #endregion
 
@@ -148,15 +142,15 @@ namespace MivoVex.UI
             zhi[ZdIndex("s13")] = frm.cmbs13.Text.Trim();
             zhi[ZdIndex("s19")] = frm.cmbs19.Text.Trim();
             zhi[ZdIndex("s20")] = frm.settlementBox.Text.Trim();
-            zhi[ZdIndex("d05")] = ToShu(frm.loadingFeeBox.Text);
-            zhi[ZdIndex("d06")] = ToShu(frm.deliveryFeeBox.Text);
-            zhi[ZdIndex("d07")] = ToShu(frm.supervisionFeeBox.Text);
-            zhi[ZdIndex("d08")] = ToShu(frm.otherFeeBox.Text);
-            zhi[ZdIndex("d09")] = ToShu(frm.receivableBox.Text);
-            zhi[ZdIndex("d10")] = ToShu(frm.receivedBox.Text);
-            zhi[ZdIndex("d11")] = ToShu(frm.txtd11.Text);
-            zhi[ZdIndex("d12")] = ToShu(frm.txtd12.Text);
-            zhi[ZdIndex("d13")] = ToShu(frm.txtd13.Text);
+            zhi[ZdIndex("d05")] = FormHelper.ToDec(frm.loadingFeeBox.Text);
+            zhi[ZdIndex("d06")] = FormHelper.ToDec(frm.deliveryFeeBox.Text);
+            zhi[ZdIndex("d07")] = FormHelper.ToDec(frm.supervisionFeeBox.Text);
+            zhi[ZdIndex("d08")] = FormHelper.ToDec(frm.otherFeeBox.Text);
+            zhi[ZdIndex("d09")] = FormHelper.ToDec(frm.receivableBox.Text);
+            zhi[ZdIndex("d10")] = FormHelper.ToDec(frm.receivedBox.Text);
+            zhi[ZdIndex("d11")] = FormHelper.ToDec(frm.txtd11.Text);
+            zhi[ZdIndex("d12")] = FormHelper.ToDec(frm.txtd12.Text);
+            zhi[ZdIndex("d13")] = FormHelper.ToDec(frm.txtd13.Text);
             zhi[ZdIndex("d20")] = 1m;
             zhi[ZdIndex("dt99")] = NowDt;
             zhi[ZdIndex("s99")] = czy;
@@ -180,9 +174,9 @@ namespace MivoVex.UI
                     string zd = DanZdLst[i];
                     object o = dgv.Columns.Contains("dgvDetail_" + zd) ? dr.Cells["dgvDetail_" + zd].Value : null;
                     if (zd.StartsWith("dt"))
-                        h[i] = ToRiqi(o, zd == "dt88" || zd == "dt99" ? NowDt : DT01);
+                        h[i] = FormHelper.ToDate(o, zd == "dt88" || zd == "dt99" ? NowDt : DT01);
                     else if (zd.StartsWith("d"))
-                        h[i] = ToShu(o);
+                        h[i] = FormHelper.ToDec(o);
                     else
                         h[i] = o == null || o == DBNull.Value ? "" : o.ToString().Trim();
                 }
@@ -215,7 +209,7 @@ namespace MivoVex.UI
                 D02 += (decimal)h[ZdIndex("d02")];
                 D03 += (decimal)h[ZdIndex("d03")];
 
-                sqlLst.Add(new SqlCmd(InsertSql("T_05B"), h));
+                sqlLst.Add(FormHelper.InsertCmd("T_05B", DanZdLst, h));
                 hangLst.Add(dr);
                 hangZhiLst.Add(h);
             }
@@ -227,7 +221,7 @@ namespace MivoVex.UI
 
             if (lx == 1)
             {
-                sqlLst.Insert(0, new SqlCmd(InsertSql("T_05"), zhi));
+                sqlLst.Insert(0, FormHelper.InsertCmd("T_05", DanZdLst, zhi));
             }
             else
             {
@@ -261,7 +255,7 @@ namespace MivoVex.UI
             if (jg != 1)
             {
                 MessageBox.Show("保存失败！", "小贴士", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                return;
+                return false;
             }
 
             #region 保存成功：记回窗体
@@ -300,7 +294,7 @@ namespace MivoVex.UI
                     sharedItems.Add(o == null ? "" : o.ToString());
             }
 
-            frm.saveSucceeded = true;
+            return true;
             #endregion
         }
         #endregion
@@ -311,58 +305,6 @@ namespace MivoVex.UI
         private static int ZdIndex(string zd)
         {
             return Array.IndexOf(DanZdLst, zd);
-        }
-
-        /// <summary>
-        /// insert into 表 (51 个字段) values (@p0..@p50)
-        /// </summary>
-        private static string InsertSql(string biao)
-        {
-            StringBuilder zd = new StringBuilder();
-            StringBuilder cs = new StringBuilder();
-            for (int i = 0; i < DanZdLst.Length; i++)
-            {
-                zd.Append(i == 0 ? "" : ",").Append(DanZdLst[i]);
-                cs.Append(i == 0 ? "" : ",").Append("@p").Append(i);
-            }
-            return string.Format("insert into {0} ({1}) values ({2})", biao, zd, cs);
-        }
-
-        /// <summary>
-        /// 数字：全角转半角，不是数字时为 0
-        /// </summary>
-        private static decimal ToShu(object o)
-        {
-            if (o == null || o == DBNull.Value)
-                return 0;
-            if (o is decimal)
-                return (decimal)o;
-            string s = o.ToString().Trim();
-            if (FormHelper.IsQuanJiao(s))
-                s = FormHelper.ToBanJiao(s);
-            decimal d;
-            return decimal.TryParse(s, out d) ? d : 0;
-        }
-
-        /// <summary>
-        /// 日期：不是日期时用 moren
-        /// </summary>
-        private static DateTime ToRiqi(object o, DateTime moren)
-        {
-            if (o is DateTime)
-                return QuMiao((DateTime)o);
-            DateTime d;
-            if (o != null && o != DBNull.Value && DateTime.TryParse(o.ToString().Trim(), out d))
-                return QuMiao(d);
-            return moren;
-        }
-
-        /// <summary>
-        /// 去掉毫秒(Access 的日期参数不接受毫秒)
-        /// </summary>
-        private static DateTime QuMiao(DateTime d)
-        {
-            return new DateTime(d.Year, d.Month, d.Day, d.Hour, d.Minute, d.Second);
         }
     }
 }

@@ -57,11 +57,6 @@ namespace Microsoft.Reporting.WinForms
 
         public ReportDataSourceCollection DataSources { get; private set; }
 
-        public IList<ReportParameter> GetParameters()
-        {
-            return parameters.AsReadOnly();
-        }
-
         public void SetParameters(IEnumerable<ReportParameter> values)
         {
             foreach (ReportParameter p in values)
@@ -127,11 +122,8 @@ namespace Microsoft.Reporting.WinForms
 
         public ZoomMode ZoomMode { get; set; }
 
-        public DisplayMode DisplayMode { get; private set; }
-
         public void SetDisplayMode(DisplayMode mode)
         {
-            DisplayMode = mode;
         }
 
         public void RefreshReport()
