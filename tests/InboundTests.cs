@@ -98,13 +98,13 @@ namespace MivoVex.Tests
                     f.Close();
                 };
                 Kit.Click(list, "tsbXG_Click");
-                Assert.Equal("7", Sub.GetOneStr("select d03 from t_05b where sid='" + sid + "' and s01='G1'").Split('.')[0]);
+                Assert.Equal("7", Kit.One("select d03 from t_05b where sid=@p0 and s01='G1'", sid).Split('.')[0]);
                 Assert.Equal(2, Sub.GetDt("select id from t_05b where sid=@p0", sid).Rows.Count);
 
                 // 批量审核, then 修改 and 删除 are refused
                 Check(main, 0);
                 Kit.Click(list, "tsbSh_Click");
-                Assert.Equal(PublicSettings.PubCzy.Name, Sub.GetOneStr("select s09 from t_05 where sid='" + sid + "'"));
+                Assert.Equal(PublicSettings.PubCzy.Name, Kit.One("select s09 from t_05 where sid=@p0", sid));
                 Assert.Equal("2", Sub.GetOneStr("select count(id) from t_05b where d19=1"));
                 main.CurrentCell = main["dgvMain_sid", 0];
                 Kit.Click(list, "tsbXG_Click");
@@ -117,7 +117,7 @@ namespace MivoVex.Tests
                 d.OnForm = f => { Kit.Click(f, "mnuRevocation_Click"); f.Close(); };
                 main.CurrentCell = main["dgvMain_sid", 0];
                 Kit.Call(list, "dgvMain_CellDoubleClick", main, new DataGridViewCellEventArgs(0, 0));
-                Assert.Equal("-", Sub.GetOneStr("select s09 from t_05 where sid='" + sid + "'"));
+                Assert.Equal("-", Kit.One("select s09 from t_05 where sid=@p0", sid));
                 Assert.Equal("-", main["dgvMain_s09", 0].Value.ToString());
 
                 // a shipped document cannot be deleted, in the editor or in the batch

@@ -31,10 +31,10 @@ namespace MivoVex.Tests
         }
 
         /// <summary>Rows as "a|b|…" joined by ",", numbers without trailing zeros.</summary>
-        private static string Values(string sql)
+        private static string Values(string sql, params object[] values)
         {
             ArrayList rows = new ArrayList();
-            foreach (System.Data.DataRow r in Sub.GetDt(sql).Rows)
+            foreach (System.Data.DataRow r in Sub.GetDt(sql, values).Rows)
             {
                 rows.Add(string.Join("|", Array.ConvertAll(r.ItemArray, o => o is decimal || o is double ? Convert.ToDecimal(o).ToString("0.####") : o.ToString())));
             }
@@ -52,8 +52,8 @@ namespace MivoVex.Tests
                 Kit.Click(frm, "btOk_Click");
                 Assert.Equal("货品的进出存明细刷新完成!", d.Last);
             }
-            Assert.Equal(BalancesA, Values("select s01,d01,d02,d03,d04,d05,d06 from tb_05b where s01<>'-1' and i02=" + StockBook.A + " order by st"));
-            Assert.Equal(BalancesB, Values("select s01,d01,d02,d03,d04,d05,d06 from tb_05b where s01<>'-1' and i02=" + StockBook.B + " order by st"));
+            Assert.Equal(BalancesA, Values("select s01,d01,d02,d03,d04,d05,d06 from tb_05b where s01<>'-1' and i02=@p0 order by st", StockBook.A));
+            Assert.Equal(BalancesB, Values("select s01,d01,d02,d03,d04,d05,d06 from tb_05b where s01<>'-1' and i02=@p0 order by st", StockBook.B));
             Assert.Equal("20|11.75|235.05,7|53.34|373.36", Values("select d04,d05,d06 from tb_01 order by id"));
             frm.Dispose();
         }
@@ -74,8 +74,8 @@ namespace MivoVex.Tests
                 Kit.Click(frm, "btsx_mx_Click");
                 Assert.Equal("操作完成，货品进出存明细刷新成功！", d.Last);
             }
-            Assert.Equal(BalancesA, Values("select s01,d01,d02,d03,d04,d05,d06 from tb_05b where s01<>'-1' and i02=" + StockBook.A + " order by st"));
-            Assert.Equal("999|999|999,999|999|999", Values("select d04,d05,d06 from tb_05b where s01<>'-1' and i02=" + StockBook.B));
+            Assert.Equal(BalancesA, Values("select s01,d01,d02,d03,d04,d05,d06 from tb_05b where s01<>'-1' and i02=@p0 order by st", StockBook.A));
+            Assert.Equal("999|999|999,999|999|999", Values("select d04,d05,d06 from tb_05b where s01<>'-1' and i02=@p0", StockBook.B));
             Assert.Equal("20|11.75|235.05,999|999|999", Values("select d04,d05,d06 from tb_01 order by id"));
             frm.Dispose();
         }

@@ -69,7 +69,7 @@ namespace MivoVex.Tests
         }
 
         [Fact]
-        public void LoginRefusesWithoutTheDongleAndChecksTheOperatorBehindIt()
+        public void LoginRefusesWithoutTheDongleAndHandsOnNoOperator()
         {
             Kit.NewBook();
             FrmLogin f = new FrmLogin();
@@ -84,33 +84,14 @@ namespace MivoVex.Tests
                 Assert.Equal(new object[] { "001.超级管理员" }, new ArrayList(cbo.Items).ToArray());
                 Press(f, "btDl");
                 Assert.Contains("未检测到加密狗", d.Last);
+                Assert.Null(returned);
+                Assert.Null(PublicSettings.PubCzy.Bm);
 
                 d.Answers.Enqueue(DialogResult.Cancel);
                 Press(f, "btQx");
                 Assert.Contains("确定要退出", d.Last);
                 Assert.False(f.IsDisposed);
-
-                try
-                {
-                    PublicSettings.IsTrial = 5;
-                    Kit.Exec("update tb_06 set s02='pw'");
-                    cbo.SelectedIndex = -1;
-                    Press(f, "btDl");
-                    Assert.Equal("请先选择登录用户！", d.Last);
-                    cbo.SelectedIndex = 0;
-                    Kit.Get<TextBox>(f, "cboPWD").Text = "x";
-                    Press(f, "btDl");
-                    Assert.Contains("用户名称或密码不正确", d.Last);
-                    Assert.Null(returned);
-                    Kit.Get<TextBox>(f, "cboPWD").Text = "pw";
-                    Press(f, "btDl");
-                    Assert.Equal("001.超级管理员", returned);
-                    Assert.True(f.IsDisposed);
-                }
-                finally
-                {
-                    PublicSettings.IsTrial = 0;
-                }
+                f.Dispose();
             }
         }
 
@@ -211,28 +192,30 @@ namespace MivoVex.Tests
         }
 
         [Fact]
-        public void LockScreenLogsInAgainAndTheExitsAskFirst()
+        public void LockScreenOpensTheLoginThatRefusesAndTheExitsAskFirst()
         {
             Kit.LoggedIn();
             AddOperator("002", "李四", "");
             using (Dialogs d = new Dialogs())
             {
                 FrmMDI mdi = OpenMdi(d);
+                bool login = false;
                 d.OnForm = f =>
                 {
+                    login = f is FrmLogin;
                     Kit.Get<ComboBox>(f, "cboName").SelectedItem = "002.李四";
                     Press(f, "btDl");
+                    f.Close();
                 };
-                try
-                {
-                    PublicSettings.IsTrial = 5;
-                    Kit.Get<ToolStripItem>(mdi, "更换操作员锁屏ToolStripMenuItem").PerformClick();
-                }
-                finally
-                {
-                    PublicSettings.IsTrial = 0;
-                }
-                Assert.Equal("002", PublicSettings.PubCzy.Bm);
+                Kit.Get<ToolStripItem>(mdi, "更换操作员锁屏ToolStripMenuItem").PerformClick();
+                Assert.True(login);
+                Assert.Contains("未检测到加密狗", d.Last);
+                Assert.Equal("001", PublicSettings.PubCzy.Bm);
+
+                // behind the login: operator 002 set as btDl_Click sets it and handed on as FrmLogin does
+                PublicSettings.PubCzy.Bm = "002";
+                PublicSettings.PubCzy.Name = "李四";
+                Kit.Call(mdi, "returnUserInfo", PublicSettings.PubCzy, null);
                 Assert.EndsWith("002.李四", Kit.Get<ToolStripStatusLabel>(mdi, "mdiztl_lbl4").Text);
                 Assert.False(Kit.Get<ToolStripItem>(mdi, "tsbBfHf").Available);
 

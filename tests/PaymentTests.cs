@@ -31,18 +31,18 @@ namespace MivoVex.Tests
                 Kit.Click(f, "mnuSave_Click");
                 Assert.Empty(d.Messages);
                 string sid = "SK" + DateTime.Now.ToString("yyyyMMdd") + "0001";
-                Assert.Equal("100", Kit.One("select d10 from t_05 where sid='" + sid + "' and d20=2 and s19='收款登记' and s09='-'").Split('.')[0]);
+                Assert.Equal("100", Kit.One("select d10 from t_05 where sid=@p0 and d20=2 and s19='收款登记' and s09='-'", sid).Split('.')[0]);
 
                 main.CurrentCell = main["dgvMain_s01", 0];
                 Kit.Call(f, "dgvMain_CellClick", main, new DataGridViewCellEventArgs(main.Columns["dgvMain_s01"].Index, 0));
                 Kit.Click(f, "mnuEdit_Click");
                 Kit.Get<TextBox>(f, "txtd10").Text = "120";
                 Kit.Click(f, "mnuSave_Click");
-                Assert.Equal("120", Kit.One("select d10 from t_05 where sid='" + sid + "'").Split('.')[0]);
+                Assert.Equal("120", Kit.One("select d10 from t_05 where sid=@p0", sid).Split('.')[0]);
 
                 ((DataGridViewCheckBoxCell)main["dgvMain_chk", 0]).Value = true;
                 Kit.Click(f, "mnuSh_Click");
-                Assert.Equal(PublicSettings.PubCzy.Name, Kit.One("select s09 from t_05 where sid='" + sid + "'"));
+                Assert.Equal(PublicSettings.PubCzy.Name, Kit.One("select s09 from t_05 where sid=@p0", sid));
                 ((DataGridViewCheckBoxCell)main["dgvMain_chk", 0]).Value = true;
                 Kit.Click(f, "mnuDel_Click");
                 Assert.Contains("已经审核了所以没有被删除", d.Last);

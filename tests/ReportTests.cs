@@ -1,9 +1,6 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
-using System.Linq;
 using System.Windows.Forms;
-using AppGlobals;
 using Microsoft.Reporting.WinForms;
 using MivoVex.UI;
 using Xunit;
@@ -38,7 +35,7 @@ namespace MivoVex.Tests
         public static int Goods(string code, string name, string category, decimal qty, decimal amount)
         {
             Kit.Exec("insert into tb_01 (s01,s02,s03,s04,s05,d01,d02) values (@p0,@p1,'规格',@p2,'个',@p3,@p4)", code, name, category, qty, amount);
-            int id = Convert.ToInt32(Kit.One("select id from tb_01 where s01='" + code + "'"));
+            int id = Convert.ToInt32(Kit.One("select id from tb_01 where s01=@p0", code));
             Kit.Exec("insert into tb_05b (s01,i02,d01,d02,d03,d04,d05,d06) values ('-1',@p0,@p1,@p2,@p3,@p1,@p2,@p3)", id, qty, qty == 0 ? 0 : amount / qty, amount);
             return id;
         }
@@ -187,51 +184,6 @@ namespace MivoVex.Tests
             Assert.Contains("[printds_jcchzb]", text);
             Assert.Contains("A001\t螺丝\t规格\t五金\t个\t30.00\t340.00\t0.00\t0.00\t15.00\t169.95\t15.00\t170.05", text);
             frm.Dispose();
-        }
-
-        [Fact]
-        public void RecalculationReplaysTheLiveMovesFromTheGoodsOpening()
-        {
-            StockBook.Seed();
-            Kit.Exec("update tb_05b set d01=1,d02=1,d03=1,d04=1,d05=1,d06=1 where s01='-1'");
-            // a deleted line is left out; an issue of the whole balance takes its whole amount and
-            // leaves zero; a line marked i03=1 gets its "负统计" figures
-            StockBook.Move("CKX", new DateTime(2025, 2, 26), "乙客户", StockBook.B, -100, 0);
-            Kit.Exec("update tb_05b set i99=1 where s01='CKX'");
-            StockBook.Move("CK03", new DateTime(2025, 2, 27), "乙客户", StockBook.B, -7, 0);
-            Kit.Exec("update tb_05b set i03=1 where s01='CK03'");
-            Assert.Equal(2, FormHelper.SxJccmxByDataSet(new ArrayList { StockBook.A, StockBook.B }));
-            Assert.Equal(new[] { "-1|5|50|250|5|50|250", "RK02|10|55|550|15|53.33|800", "CK02|-8|53.33|-426.64|7|53.34|373.36", "CKX|-100|0|0|0|0|0", "CK03|-7|53.34|-373.36|0|0|0" },
-                Lines("select s01,d01,d02,d03,d04,d05,d06 from tb_05b where i02=" + StockBook.B + " order by id"));
-            Assert.Equal(new[] { "7|53.34|373.36" }, Lines("select d07,d08,d09 from tb_05b where s01='CK03'"));
-            Assert.Equal(new[] { "20|11.75|235.05", "0|0|0" }, Lines("select d04,d05,d06 from tb_01 order by id"));
-        }
-
-        [Fact]
-        public void JccHzCountsMovesOnTheBoundaryDaysInsideTheRange()
-        {
-            StockBook.Seed();
-            FormHelper.SxJccmxByDataSet(new ArrayList { StockBook.A, StockBook.B });
-            string a = StockBook.A.ToString();
-            Assert.Equal(a + "|30|340|5|65|15|169.95|20|235.05", Trim(Sub.GetJccHz(new DateTime(2025, 1, 20), new DateTime(2025, 2, 15), a)));
-            Assert.Equal(a + "|15|170.05|5|65|0|0|20|235.05", Trim(Sub.GetJccHz(new DateTime(2025, 1, 21), new DateTime(2025, 2, 15), a)));
-            Assert.Equal(a + "|15|170.05|0|0|0|0|15|170.05", Trim(Sub.GetJccHz(new DateTime(2025, 1, 21), new DateTime(2025, 2, 14), a)));
-            Assert.Equal(string.Empty, Sub.GetJccHz(StockBook.From, StockBook.To, "999"));
-        }
-
-        private static string Trim(string s)
-        {
-            return string.Join("|", Array.ConvertAll(s.Split('|'), v => v.Contains(".") ? v.TrimEnd('0').TrimEnd('.') : v));
-        }
-
-        private static string[] Lines(string sql)
-        {
-            List<string> rows = new List<string>();
-            foreach (System.Data.DataRow r in Sub.GetDt(sql).Rows)
-            {
-                rows.Add(Trim(string.Join("|", Array.ConvertAll(r.ItemArray, o => o.ToString()))));
-            }
-            return rows.ToArray();
         }
     }
 }

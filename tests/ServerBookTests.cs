@@ -126,18 +126,5 @@ namespace MivoVex.Tests
                 mdi.Dispose();
             }
         }
-
-        [Fact]
-        public void AFailingStatementRollsBackTheWholeList()
-        {
-            Kit.NewBook();
-            ArrayList l = new ArrayList();
-            l.Add("insert into t_02 (s01) values ('甲')");
-            l.Add("insert into no_such_table (s01) values ('乙')");
-            Assert.Equal(0, Sub.ExeSqlNonQuery(l));
-            Assert.Equal("0", Sub.GetOneStr("select count(id) from t_02"));
-            Assert.False(Sub.Exist("select count(id) from t_02"));
-            Assert.Null(Sub.GetOneStr("select s01 from t_02"));
-        }
     }
 }

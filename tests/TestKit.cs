@@ -33,7 +33,6 @@ namespace MivoVex.Tests
         {
             string db = "t" + Guid.NewGuid().ToString("N").Substring(0, 12);
             PublicSettings.CnDbType = 1;
-            PublicSettings.IsTrial = 0;
             PublicSettings.cnStr = ConnectionString(db);
             PublicSettings.AppPath = TempDir();
             Assert.Equal(1, FrmUpdateDB.UpdateDb());
@@ -65,9 +64,10 @@ namespace MivoVex.Tests
             Assert.Equal(1, Sub.ExeSqlNonQuery(l));
         }
 
-        public static string One(string sql)
+        public static string One(string sql, params object[] values)
         {
-            return Sub.GetOneStr(sql);
+            System.Data.DataTable dt = Sub.GetDt(sql, values);
+            return dt.Rows.Count == 0 || dt.Rows[0][0] == DBNull.Value ? null : dt.Rows[0][0].ToString();
         }
 
         public static T Get<T>(object o, string name)
