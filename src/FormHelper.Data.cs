@@ -280,14 +280,17 @@ public static partial class FormHelper
         dgv[col, dgv.NewRowIndex].Value = v;
         if (!v.Equals(dgv[col, dgv.NewRowIndex].Value))
         {
-            // Mono 不保存新行中的值：换成保存值的单元格
-            dgv.Rows[dgv.NewRowIndex].Cells[col] = new SumRowCell();
+            // Mono 不保存新行中的值：换成保存值的单元格(Mono 的 Cells[col] 赋值是插入，所以先移除原单元格)
+            SumRowCell cell = new SumRowCell();
+            dgv.Rows[dgv.NewRowIndex].Cells.RemoveAt(col);
+            dgv.Rows[dgv.NewRowIndex].Cells.Insert(col, cell);
+            dgv.RowsRemoved += cell.Clear;
             dgv[col, dgv.NewRowIndex].Value = v;
         }
     }
 
     /// <summary>
-    /// 合计行的单元格：保存所写的值，表格中没有数据行时为空(Mono 清空表格时保留新行)
+    /// 合计行的单元格：保存所写的值，表格中没有数据行时为空；清空表格时所存的值一并清空(Mono 清空表格时保留新行)
     /// </summary>
     private class SumRowCell : DataGridViewTextBoxCell
     {
@@ -296,6 +299,14 @@ public static partial class FormHelper
         public override object DefaultNewRowValue
         {
             get { return DataGridView != null && DataGridView.NewRowIndex > 0 ? kept : null; }
+        }
+
+        public void Clear(object sender, DataGridViewRowsRemovedEventArgs e)
+        {
+            if (((DataGridView)sender).NewRowIndex == 0)
+            {
+                kept = null;
+            }
         }
 
         protected override bool SetValue(int rowIndex, object value)

@@ -105,6 +105,19 @@ namespace MivoVex.Tests
             Kit.Get<TextBox>(frm, "cmbSearch").Text = "甲供应商";
             StockBook.Search(frm, StockBook.From, StockBook.To);
             Assert.Equal(new[] { "RK02", "" }, StockBook.Rows(dgv, "dh"));
+            // after an empty search the totals row holds each total under its own column and nothing older
+            StockBook.Search(frm, StockBook.To, StockBook.To);
+            StockBook.Search(frm, StockBook.From, StockBook.To);
+            string[] sums = new string[dgv.ColumnCount];
+            sums[9] = "合计";
+            sums[11] = "10.00";
+            sums[13] = "550.00";
+            string[] shown = new string[sums.Length];
+            for (int i = 0; i < shown.Length; i++)
+            {
+                shown[i] = string.Format("{0}", dgv[i, dgv.NewRowIndex].Value);
+            }
+            Assert.Equal(string.Join("|", sums), string.Join("|", shown));
 
             Kit.Click(frm, "lkgj_Click");
             Kit.Get<TextBox>(frm, "txtpm").Text = "螺";
