@@ -89,11 +89,11 @@ namespace MivoVex.UI
                         dgv.Rows[dgv.NewRowIndex - 1].Cells["khmc"].Value = "";
                         dgv.Rows[dgv.NewRowIndex - 1].Cells["djhm"].Value = dr1[j]["sid"].ToString().Trim();
                         dgv.Rows[dgv.NewRowIndex - 1].Cells["fsrq"].Value = Convert.ToDateTime(dr1[j]["dt01"].ToString().Trim()).ToString("yyyy-MM-dd");
-                        if(dr1[j]["d20"].ToString().Trim()=="1")
+                        if(Convert.ToDecimal(dr1[j]["d20"])==1)
                             dgv.Rows[dgv.NewRowIndex - 1].Cells["ywlx"].Value = "入库单";
-                        else if (dr1[j]["d20"].ToString().Trim() == "0")
+                        else if (Convert.ToDecimal(dr1[j]["d20"]) == 0)
                             dgv.Rows[dgv.NewRowIndex - 1].Cells["ywlx"].Value = "出库单";
-                        else if (dr1[j]["d20"].ToString().Trim() == "2")
+                        else if (Convert.ToDecimal(dr1[j]["d20"]) == 2)
                             dgv.Rows[dgv.NewRowIndex - 1].Cells["ywlx"].Value = "收款登记";
 
                         // Each settlement mode splits the document into added debt (tfje),

@@ -270,8 +270,8 @@ namespace MivoVex.UI
                         dgvDetail.CurrentRow.Cells["dgvDetail_d08"].Value = string.Format(PublicSettings.XswFmtStr_Je, Convert.ToDecimal(hp[29].Trim()));    //托盘货架费
                         decimal d02 = 0, d03 = 0, d04 = 0, d09 = 0;
                         d03 = Convert.ToDecimal(dgvDetail.CurrentRow.Cells["dgvDetail_d02"].EditedFormattedValue.ToString().Trim());
-                        // Same cross as in the add branch: the fee's d02 is the value of column
-                        // d03.
+                        // Same cross as in the add branch: d02 is column d03 (weight) for the 吨
+                        // modes, d03 is column d02 (area) for the 平方米 modes.
                         d02 = Convert.ToDecimal(dgvDetail.CurrentRow.Cells["dgvDetail_d03"].EditedFormattedValue.ToString().Trim());
                         d04 = Convert.ToDecimal(dgvDetail.CurrentRow.Cells["dgvDetail_d04"].EditedFormattedValue.ToString().Trim());
                         string s20 = dgvDetail.CurrentRow.Cells["dgvDetail_s20"].EditedFormattedValue.ToString().Trim();
@@ -292,13 +292,13 @@ namespace MivoVex.UI
                         {
                             d09 = Convert.ToDecimal(ts.TotalDays);
                             dgvDetail.CurrentRow.Cells["dgvDetail_d09"].Value = string.Format("{0}天", string.Format(PublicSettings.XswFmtStr_Sl, d09));
-                            dgvDetail.CurrentRow.Cells["dgvDetail_d10"].Value = string.Format(PublicSettings.XswFmtStr_Je, d02 * d04 * d09);
+                            dgvDetail.CurrentRow.Cells["dgvDetail_d10"].Value = string.Format(PublicSettings.XswFmtStr_Je, d03 * d04 * d09);
                         }
                         else if (s20 == "平方米/月")
                         {
                             d09 = Convert.ToDecimal(ts.TotalDays / 30.5);
                             dgvDetail.CurrentRow.Cells["dgvDetail_d09"].Value = string.Format("{0}月", string.Format(PublicSettings.XswFmtStr_Sl, d09));
-                            dgvDetail.CurrentRow.Cells["dgvDetail_d10"].Value = string.Format(PublicSettings.XswFmtStr_Je, d02 * d04 * d09);
+                            dgvDetail.CurrentRow.Cells["dgvDetail_d10"].Value = string.Format(PublicSettings.XswFmtStr_Je, d03 * d04 * d09);
                         }
 
                         dgvDetail.CurrentRow.Cells["dgvDetail_d11"].Value = string.Format(PublicSettings.XswFmtStr_Je, Convert.ToDecimal(hp[32].Trim()));//吊次费

@@ -2343,11 +2343,9 @@ namespace MivoVex.UI
 									// b[2..4] taken as pieces, area and weight.
 									a_back = FormHelper.GetHpkc(dt_05b, s_s01, s_s19, 1);
 									string[] b = a_back[0].ToString().Split(PublicSettings.ch);
-									// With the checkbox ticked, a row is kept only when all three
-									// totals (b[2] pieces, b[3] area, b[4] weight) are non-zero.
-									// An item with stock pieces but zero weight, for example, is
-									// hidden too.
-									if (chkIs0Noshow.Checked == false || (chkIs0Noshow.Checked == true && Convert.ToDecimal(b[2].ToString()) != 0 && Convert.ToDecimal(b[3].ToString()) != 0 && Convert.ToDecimal(b[4].ToString()) != 0))
+									// With the checkbox ticked, a row is hidden only when all three
+									// totals (b[2] pieces, b[3] area, b[4] weight) are zero.
+									if (chkIs0Noshow.Checked == false || (chkIs0Noshow.Checked == true && (Convert.ToDecimal(b[2].ToString()) != 0 || Convert.ToDecimal(b[3].ToString()) != 0 || Convert.ToDecimal(b[4].ToString()) != 0)))
 									{
 										// 搜索条件判断
 										if (string.IsNullOrEmpty(this.txtKeywords.Text.Trim()) || (!string.IsNullOrEmpty(this.txtKeywords.Text.Trim()) && (dr_0[0]["s01"].ToString().Trim().IndexOf(this.txtKeywords.Text.Trim()) >= 0 || dr_0[0]["s02"].ToString().Trim().IndexOf(this.txtKeywords.Text.Trim()) >= 0 || dr_0[0]["s03"].ToString().Trim().IndexOf(this.txtKeywords.Text.Trim()) >= 0 || dr_0[0]["s08"].ToString().Trim().IndexOf(this.txtKeywords.Text.Trim()) >= 0 || dr_0[0]["s09"].ToString().Trim().IndexOf(this.txtKeywords.Text.Trim()) >= 0 || dr_0[0]["s10"].ToString().Trim().IndexOf(this.txtKeywords.Text.Trim()) >= 0 || dr_0[0]["s11"].ToString().Trim().IndexOf(this.txtKeywords.Text.Trim()) >= 0 || dr_0[0]["s12"].ToString().Trim().IndexOf(this.txtKeywords.Text.Trim()) >= 0 || dr_0[0]["s13"].ToString().Trim().IndexOf(this.txtKeywords.Text.Trim()) >= 0 || dr_0[0]["s20"].ToString().Trim().IndexOf(this.txtKeywords.Text.Trim()) >= 0)))
@@ -2422,9 +2420,9 @@ namespace MivoVex.UI
 
 							string[] b = a_back[0].ToString().Split(PublicSettings.ch);
 
-							// Same zero-stock rule as the per-warehouse branch. All three totals
-							// must be non-zero for the row to show while the box is ticked.
-							if (chkIs0Noshow.Checked == false || (chkIs0Noshow.Checked == true && Convert.ToDecimal(b[2].ToString()) != 0 && Convert.ToDecimal(b[3].ToString()) != 0 && Convert.ToDecimal(b[4].ToString()) != 0))
+							// Same zero-stock rule as the per-warehouse branch. The row is hidden
+							// while the box is ticked only when all three totals are zero.
+							if (chkIs0Noshow.Checked == false || (chkIs0Noshow.Checked == true && (Convert.ToDecimal(b[2].ToString()) != 0 || Convert.ToDecimal(b[3].ToString()) != 0 || Convert.ToDecimal(b[4].ToString()) != 0)))
 							{
 								// 搜索条件判断
 								if (string.IsNullOrEmpty(this.txtKeywords.Text.Trim()) || (!string.IsNullOrEmpty(this.txtKeywords.Text.Trim()) && (dr_0[0]["s01"].ToString().Trim().IndexOf(this.txtKeywords.Text.Trim()) >= 0 || dr_0[0]["s02"].ToString().Trim().IndexOf(this.txtKeywords.Text.Trim()) >= 0 || dr_0[0]["s03"].ToString().Trim().IndexOf(this.txtKeywords.Text.Trim()) >= 0 || dr_0[0]["s08"].ToString().Trim().IndexOf(this.txtKeywords.Text.Trim()) >= 0 || dr_0[0]["s09"].ToString().Trim().IndexOf(this.txtKeywords.Text.Trim()) >= 0 || dr_0[0]["s10"].ToString().Trim().IndexOf(this.txtKeywords.Text.Trim()) >= 0 || dr_0[0]["s11"].ToString().Trim().IndexOf(this.txtKeywords.Text.Trim()) >= 0 || dr_0[0]["s12"].ToString().Trim().IndexOf(this.txtKeywords.Text.Trim()) >= 0 || dr_0[0]["s13"].ToString().Trim().IndexOf(this.txtKeywords.Text.Trim()) >= 0 || dr_0[0]["s20"].ToString().Trim().IndexOf(this.txtKeywords.Text.Trim()) >= 0)))

@@ -396,7 +396,7 @@ namespace MivoVex.UI
 
                             string[] s = al[0].ToString().Split(AppGlobals.PublicSettings.ch);
 
-                            if((chkIs0Noshow.Checked && Convert.ToDecimal(s[2].ToString())!=0 && Convert.ToDecimal(s[3].ToString()) != 0 && Convert.ToDecimal(s[4].ToString()) != 0) || (!chkIs0Noshow.Checked))
+                            if((chkIs0Noshow.Checked && (Convert.ToDecimal(s[2].ToString())!=0 || Convert.ToDecimal(s[3].ToString()) != 0 || Convert.ToDecimal(s[4].ToString()) != 0)) || (!chkIs0Noshow.Checked))
                             {
                                 if (string.IsNullOrEmpty(txtKeywords.Text.Trim()) ||
                                               (!string.IsNullOrEmpty(txtKeywords.Text.Trim()) && (drs[0]["s01"].ToString().Trim().IndexOf(txtKeywords.Text.Trim()) >= 0 ||

@@ -71,7 +71,7 @@ namespace MivoVex.UI
             FormHelper.setDbtocmb("select s01 from tb_07 where i01=2402 order by s01", cmbs20, 1);
             cmbs08.Text = s08;
             cmbs09.Text = s09;
-            cmbs20.SelectedIndex = Math.Max(0, cmbs20.Items.IndexOf(s20));
+            cmbs20.SelectedIndex = cmbs20.Items.IndexOf(s20);
             grp.Enabled = true;
             dgv.Enabled = false;
             tsbZJ.Enabled = false;
@@ -85,7 +85,8 @@ namespace MivoVex.UI
         private void ClearTxt()
         {
             txts01.Text = txts02.Text = txts03.Text = txts10.Text = txts11.Text = txts12.Text = txts13.Text = "";
-            cmbs08.Text = cmbs09.Text = cmbs20.Text = "";
+            cmbs08.Text = cmbs09.Text = "";
+            cmbs20.SelectedIndex = -1;
             txtd04.Text = txtd11.Text = txtd12.Text = txtd13.Text = "0";
             chkd99.Checked = false;
         }

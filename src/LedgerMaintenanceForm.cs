@@ -359,7 +359,7 @@ namespace MivoVex.UI
                     {
                         tp03jdtlbl.Text = string.Format("开始执行:{0}", chkdelallbm.Text);
                         mylst.Clear();
-                        // Unlike the two blocks above, this reference check has no i09 filter.
+                        // Like the supplier purge, this reference check has no i09 filter.
                         mylst.Add("delete from tb_02 where i01=2 and s01 not in (select distinct s03 from tb_05)");
                         ars = Sub.ExeSqlNonQuery(mylst);
                         if (ars == 1)

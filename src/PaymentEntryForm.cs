@@ -373,6 +373,8 @@ namespace MivoVex.UI
                 else
                     cell.Value = false;
 
+                // The date goes first: dt01_ValueChanged makes a new code, which the row's own code then replaces.
+                dt01.Value = Convert.ToDateTime(dgv.CurrentRow.Cells["dgvMain_dt01"].Value);
                 cmbsid.Text = dgv.CurrentRow.Cells["dgvMain_sid"].EditedFormattedValue.ToString().Trim();
                 cmbs01.Text = dgv.CurrentRow.Cells["dgvMain_s01"].EditedFormattedValue.ToString().Trim();
                 cmbs05.Text = dgv.CurrentRow.Cells["dgvMain_s05"].EditedFormattedValue.ToString().Trim();

@@ -574,8 +574,8 @@ namespace MivoVex.UI
             // an empty sid.
             if (e.RowIndex != dgv.NewRowIndex && e.RowIndex != -1 && !string.IsNullOrEmpty(dgv.CurrentRow.Cells["dgvMain_sid"].EditedFormattedValue.ToString().Trim()))
             {
-                // Loads the lines from the cached t_05b table, so they reflect the most recent
-                // search, not the database as it is now.
+                // Loads the lines from the cached t_05b table, which each search and each save
+                // reload.
                 showDandetail(dgvDetail, dgv.CurrentRow.Cells["dgvMain_sid"].EditedFormattedValue.ToString().Trim(), t_05b, this);
                 ssDetail_lbl1.Text = string.Format("单据：{0} 的详细信息", dgv.CurrentRow.Cells["dgvMain_sid"].Value.ToString());
                 ssMain_lbl1.Text = string.Format("单据：{0} 的概要信息", dgv.CurrentRow.Cells["dgvMain_sid"].Value.ToString());

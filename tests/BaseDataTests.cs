@@ -116,7 +116,10 @@ namespace MivoVex.Tests
             Text(f, "txts03", "规格" + code);
             Text(f, "cmbs08", category);
             ComboBox zj = Kit.Get<ComboBox>(f, "cmbs20");
-            zj.SelectedIndex = zj.Items.IndexOf(mode);
+            if (mode != null)
+            {
+                zj.SelectedIndex = zj.Items.IndexOf(mode);
+            }
             Text(f, "txtd04", price);
             Kit.Click(f, "tsbBC_Click");
         }
@@ -131,7 +134,10 @@ namespace MivoVex.Tests
             {
                 AddGoods(f, "G1", "钢板", "钢材类", "吨/天", "2.5");
                 AddGoods(f, "G2", "纸箱", "", "平方米/月", "3");
-                AddGoods(f, "G3", "木箱", "", "", "");
+                // 增加 after a row was picked shows no 计租方式: left untouched, the new goods has none
+                Pick(f, "s01", "G2");
+                AddGoods(f, "G3", "木箱", "", null, "");
+                Assert.Equal("", Kit.One("select s20 from t_01 where s01='G3'"));
                 Pick(f, "s01", "G2");
                 Kit.Click(f, "tsbXG_Click");
                 Text(f, "txts01", "G2A");

@@ -66,6 +66,10 @@ namespace MivoVex.Tests
                     DataGridView g = Kit.Get<DataGridView>(f, "dgvDetail");
                     rents[0] = g["dgvDetail_d10", 0].Value + "/" + g["dgvDetail_d09", 0].Value;
                     rents[1] = g["dgvDetail_d10", 1].Value + "/" + g["dgvDetail_d09", 1].Value;
+                    // the G2 lot picked again onto its own line replaces it and is priced by area too
+                    g.CurrentCell = g["dgvDetail_s01", 1];
+                    Kit.Call(f, "dgvDetail_CellClick", g, new DataGridViewCellEventArgs(g.Columns["dgvDetail_s01"].Index, 1));
+                    rents[1] += "|" + g["dgvDetail_d10", 1].Value + "/" + g["dgvDetail_d09", 1].Value;
                     // ship 4 of the 10 tonnes: the lot's stock caps a larger figure
                     g["dgvDetail_d03", 0].Value = "12";
                     Kit.Call(f, "dgvDetail_CellEndEdit", g, new DataGridViewCellEventArgs(g.Columns["dgvDetail_d03"].Index, 0));
@@ -82,7 +86,7 @@ namespace MivoVex.Tests
             Assert.Equal(2, listed[0]);
             // 吨/天: 10 t x 2 x 61 days; 平方米/月: 20 m² x 3 x 61/30.5 months
             Assert.Equal("1220.00/61.00天", rents[0]);
-            Assert.Equal("120.00/2.00月", rents[1]);
+            Assert.Equal("120.00/2.00月|120.00/2.00月", rents[1]);
 
             string sid = "CK" + DateTime.Today.ToString("yyyyMMdd") + "0001";
             DataTable lines = Sub.GetDt("select * from t_05b where sid=@p0 order by s01", sid);

@@ -25,20 +25,26 @@ namespace MivoVex.Tests
             using (Dialogs d = new Dialogs())
             {
                 Kit.Click(f, "mnuNew_Click");
+                DateTimePicker dt01 = Kit.Get<DateTimePicker>(f, "dt01");
+                DateTime day = DateTime.Now.AddDays(-1);
+                dt01.Value = day;
                 Kit.Get<ComboBox>(f, "cmbs01").Text = "甲";
                 Kit.Get<ComboBox>(f, "cmbs20").Text = "现金";
                 Kit.Get<TextBox>(f, "txtd10").Text = "100";
                 Kit.Click(f, "mnuSave_Click");
                 Assert.Empty(d.Messages);
-                string sid = "SK" + DateTime.Now.ToString("yyyyMMdd") + "0001";
+                string sid = "SK" + day.ToString("yyyyMMdd") + "0001";
                 Assert.Equal("100", Kit.One("select d10 from t_05 where sid=@p0 and d20=2 and s19='收款登记' and s09='-'", sid).Split('.')[0]);
 
+                // the picker shows another day when the row is clicked: the edit keeps the receipt's date and code
+                dt01.Value = DateTime.Now;
                 main.CurrentCell = main["dgvMain_s01", 0];
                 Kit.Call(f, "dgvMain_CellClick", main, new DataGridViewCellEventArgs(main.Columns["dgvMain_s01"].Index, 0));
                 Kit.Click(f, "mnuEdit_Click");
                 Kit.Get<TextBox>(f, "txtd10").Text = "120";
                 Kit.Click(f, "mnuSave_Click");
                 Assert.Equal("120", Kit.One("select d10 from t_05 where sid=@p0", sid).Split('.')[0]);
+                Assert.Equal(day.Date, Convert.ToDateTime(Kit.One("select dt01 from t_05 where sid=@p0", sid)).Date);
 
                 ((DataGridViewCheckBoxCell)main["dgvMain_chk", 0]).Value = true;
                 Kit.Click(f, "mnuSh_Click");
@@ -87,6 +93,7 @@ namespace MivoVex.Tests
             Assert.Equal("250.00|30.00|0.00|30.00", Row(g, a + 3));
             Assert.Equal("210.00|0.00|40.00|0.00", Row(g, a + 4));
             Assert.Equal("210.00", g["qm", a + 5].Value);
+            Assert.Equal("入库单|出库单|出库单|收款登记", string.Join("|", new[] { g["ywlx", a + 1].Value, g["ywlx", a + 2].Value, g["ywlx", a + 3].Value, g["ywlx", a + 4].Value }));
             f.Dispose();
         }
 

@@ -48,8 +48,8 @@ namespace MivoVex.Tests
             DataGridView g = Kit.Get<DataGridView>(f, "dgvMain");
             CheckBox zero = Kit.Get<CheckBox>(f, "chkIs0Noshow");
             ComboBox ck = Kit.Get<ComboBox>(f, "cmbCk");
-            // 全部仓库(合计), zero stock hidden: G1 has no area, so it is hidden too (all three must be non-zero)
-            Assert.Empty(Rows(g));
+            // 全部仓库(合计), zero stock hidden: G1 is stored by weight (no area) and shows; G2 has nothing left
+            Assert.Equal(new[] { "G1|13.00|0.00|11.00" }, Rows(g));
             zero.Checked = false;
             Kit.Click(f, "btn_search_Click");
             Assert.Equal(new[] { "G1|13.00|0.00|11.00", "G2|0.00|0.00|0.00" }, Rows(g));
@@ -78,10 +78,12 @@ namespace MivoVex.Tests
             FrmBiaoXgdwKc f = new FrmBiaoXgdwKc();
             f.Show();
             Application.DoEvents();
-            Kit.Get<CheckBox>(f, "chkIs0Noshow").Checked = false;
             Kit.Get<ComboBox>(f, "cmbXgdw").Text = "甲";
             Kit.Click(f, "btn_search_Click");
             DataGridView g = Kit.Get<DataGridView>(f, "dgvMain");
+            Assert.Equal(new[] { "G1|8.00|0.00|6.00" }, Rows(g));
+            Kit.Get<CheckBox>(f, "chkIs0Noshow").Checked = false;
+            Kit.Click(f, "btn_search_Click");
             Assert.Equal(new[] { "G1|8.00|0.00|6.00", "G2|0.00|0.00|0.00" }, Rows(g));
             Assert.Equal("甲", g["dgvMain_s19", 0].Value);
             f.Dispose();
