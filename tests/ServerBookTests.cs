@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using AppGlobals;
 using MivoVex.UI;
@@ -16,6 +17,16 @@ namespace MivoVex.Tests
             FrmZbgl frm = new FrmZbgl();
             PublicSettings.AppPath = dir;
             return frm;
+        }
+
+        /// <summary>The delete password is the current HHmm: wait out a minute's last seconds so it still holds when checked.</summary>
+        private static string TimePassword()
+        {
+            while (DateTime.Now.Second >= 58)
+            {
+                Thread.Sleep(100);
+            }
+            return DateTime.Now.ToString("HHmm");
         }
 
         private static void FillServerForm(Form f, string name, string db)
@@ -81,12 +92,12 @@ namespace MivoVex.Tests
                 Assert.Equal(2, books.Items.Count);
 
                 books.SelectedItem = "乙";
-                d.Inputs.Enqueue(DateTime.Now.ToString("HHmm"));
+                d.Inputs.Enqueue(TimePassword());
                 Kit.Click(frm, "btSczb_sql_Click");
                 Assert.Equal(new object[] { "丙" }, new ArrayList(books.Items).ToArray());
                 Assert.Single(File.ReadAllLines(dir + "serverlst.dat"));
 
-                d.Inputs.Enqueue(DateTime.Now.ToString("HHmm"));
+                d.Inputs.Enqueue(TimePassword());
                 Kit.Click(frm, "btSczb_sql_Click");
                 Assert.Contains("至少需要保留一个账本", d.Last);
             }
