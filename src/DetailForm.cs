@@ -175,32 +175,6 @@ namespace MivoVex.UI
                     }
                 }
                    
-                #region  计算每一行以及总计
-                // The list is static, so it is shared by every instance of this form. It is
-                // rebuilt from scratch each time so specs do not pile up.
-                SumColumnSpecs.Clear();
-                // Each spec has the form "column|mode|format". Unit price d04 uses mode 2, while
-                // the other columns use mode 1.
-                SumColumnSpecs.Add(string.Format("dgvDetail_d01|1|{0}", PublicSettings.XswFmtStr_Sl));
-                SumColumnSpecs.Add(string.Format("dgvDetail_d02|1|{0}", PublicSettings.XswFmtStr_Sl));
-                SumColumnSpecs.Add(string.Format("dgvDetail_d03|1|{0}", PublicSettings.XswFmtStr_Sl));
-                SumColumnSpecs.Add(string.Format("dgvDetail_d04|2|{0}", PublicSettings.XswFmtStr_Dj));
-                SumColumnSpecs.Add(string.Format("dgvDetail_d10|1|{0}", PublicSettings.XswFmtStr_Je));
-                SumColumnSpecs.Add(string.Format("dgvDetail_d05|1|{0}", PublicSettings.XswFmtStr_Je));
-                SumColumnSpecs.Add(string.Format("dgvDetail_d06|1|{0}", PublicSettings.XswFmtStr_Je));
-                SumColumnSpecs.Add(string.Format("dgvDetail_d07|1|{0}", PublicSettings.XswFmtStr_Je));
-                SumColumnSpecs.Add(string.Format("dgvDetail_d08|1|{0}", PublicSettings.XswFmtStr_Je));
-                SumColumnSpecs.Add(string.Format("dgvDetail_d11|1|{0}", PublicSettings.XswFmtStr_Je));
-                SumColumnSpecs.Add(string.Format("dgvDetail_d12|1|{0}", PublicSettings.XswFmtStr_Je));
-                SumColumnSpecs.Add(string.Format("dgvDetail_d13|1|{0}", PublicSettings.XswFmtStr_Je));
-                FormHelper.dgvSumOrAvg(dgvDetail, SumColumnSpecs);
-                // The total fee is read from the new-row position, the row where the totals are
-                // read back after the sum call.
-                this.TotalAmountBox.Text = dgvDetail["dgvDetail_d10", dgvDetail.NewRowIndex].EditedFormattedValue.ToString().Trim();
-                #endregion
-                refreshYsje();
-                // The count leaves out the new-row placeholder.
-                ssDetail_lbl6.Text = string.Format("共{0}行", dgvDetail.Rows.Count - 1);
             }
             #endregion
             #region 如果是修改当前行 ...
@@ -326,6 +300,32 @@ namespace MivoVex.UI
                 
             }
             #endregion
+            #region  计算每一行以及总计
+            // The list is static, so it is shared by every instance of this form. It is
+            // rebuilt from scratch each time so specs do not pile up.
+            SumColumnSpecs.Clear();
+            // Each spec has the form "column|mode|format". Unit price d04 uses mode 2, while
+            // the other columns use mode 1.
+            SumColumnSpecs.Add(string.Format("dgvDetail_d01|1|{0}", PublicSettings.XswFmtStr_Sl));
+            SumColumnSpecs.Add(string.Format("dgvDetail_d02|1|{0}", PublicSettings.XswFmtStr_Sl));
+            SumColumnSpecs.Add(string.Format("dgvDetail_d03|1|{0}", PublicSettings.XswFmtStr_Sl));
+            SumColumnSpecs.Add(string.Format("dgvDetail_d04|2|{0}", PublicSettings.XswFmtStr_Dj));
+            SumColumnSpecs.Add(string.Format("dgvDetail_d10|1|{0}", PublicSettings.XswFmtStr_Je));
+            SumColumnSpecs.Add(string.Format("dgvDetail_d05|1|{0}", PublicSettings.XswFmtStr_Je));
+            SumColumnSpecs.Add(string.Format("dgvDetail_d06|1|{0}", PublicSettings.XswFmtStr_Je));
+            SumColumnSpecs.Add(string.Format("dgvDetail_d07|1|{0}", PublicSettings.XswFmtStr_Je));
+            SumColumnSpecs.Add(string.Format("dgvDetail_d08|1|{0}", PublicSettings.XswFmtStr_Je));
+            SumColumnSpecs.Add(string.Format("dgvDetail_d11|1|{0}", PublicSettings.XswFmtStr_Je));
+            SumColumnSpecs.Add(string.Format("dgvDetail_d12|1|{0}", PublicSettings.XswFmtStr_Je));
+            SumColumnSpecs.Add(string.Format("dgvDetail_d13|1|{0}", PublicSettings.XswFmtStr_Je));
+            FormHelper.dgvSumOrAvg(dgvDetail, SumColumnSpecs);
+            // The total fee is read from the new-row position, the row where the totals are
+            // read back after the sum call.
+            this.TotalAmountBox.Text = dgvDetail["dgvDetail_d10", dgvDetail.NewRowIndex].EditedFormattedValue.ToString().Trim();
+            #endregion
+            refreshYsje();
+            // The count leaves out the new-row placeholder.
+            ssDetail_lbl6.Text = string.Format("共{0}行", dgvDetail.Rows.Count - 1);
         }
     }
 }

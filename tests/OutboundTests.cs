@@ -66,10 +66,16 @@ namespace MivoVex.Tests
                     DataGridView g = Kit.Get<DataGridView>(f, "dgvDetail");
                     rents[0] = g["dgvDetail_d10", 0].Value + "/" + g["dgvDetail_d09", 0].Value;
                     rents[1] = g["dgvDetail_d10", 1].Value + "/" + g["dgvDetail_d09", 1].Value;
-                    // the G2 lot picked again onto its own line replaces it and is priced by area too
+                    // G2 cut to 8 m², then picked again onto its own line: the line is replaced, priced by area
+                    // too, and the totals row and 租金合计 follow it
+                    g["dgvDetail_d02", 1].Value = "8";
+                    Kit.Call(f, "dgvDetail_CellEndEdit", g, new DataGridViewCellEventArgs(g.Columns["dgvDetail_d02"].Index, 1));
                     g.CurrentCell = g["dgvDetail_s01", 1];
                     Kit.Call(f, "dgvDetail_CellClick", g, new DataGridViewCellEventArgs(g.Columns["dgvDetail_s01"].Index, 1));
                     rents[1] += "|" + g["dgvDetail_d10", 1].Value + "/" + g["dgvDetail_d09", 1].Value;
+                    string sum = string.Format("{0:#0.00}", Convert.ToDecimal(g["dgvDetail_d10", 0].Value) + Convert.ToDecimal(g["dgvDetail_d10", 1].Value));
+                    Assert.Equal(sum, g["dgvDetail_d10", g.NewRowIndex].EditedFormattedValue.ToString());
+                    Assert.Equal(sum, Kit.Get<TextBox>(f, "TotalAmountBox").Text);
                     // ship 4 of the 10 tonnes: the lot's stock caps a larger figure
                     g["dgvDetail_d03", 0].Value = "12";
                     Kit.Call(f, "dgvDetail_CellEndEdit", g, new DataGridViewCellEventArgs(g.Columns["dgvDetail_d03"].Index, 0));
