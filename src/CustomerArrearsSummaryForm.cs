@@ -38,21 +38,21 @@ namespace MivoVex.UI
                 // leaves mydr1 null.
                 if (string.IsNullOrEmpty(Gxfxgdw.Text.Trim()) || Gxfxgdw.Text.Trim() == "包含")
                 {
-                    // The typed name is placed directly inside the filter expression, so a quote
-                    // or wildcard in it changes the match.
-                    mydr1 = mydt2.Select(string.Format("s01 like '%{0}%'", cmbxgdw.Text.Trim()), "s01");
+                    // The typed name is escaped before it is placed inside the filter expression,
+                    // so a quote or wildcard in it is matched literally.
+                    mydr1 = mydt2.Select(string.Format("s01 like '%{0}%'", FormHelper.EscapeLikeValue(cmbxgdw.Text.Trim()).Replace("'", "''")), "s01");
                 }
                 else if (Gxfxgdw.Text.Trim() == "不包含")
                 {
-                    mydr1 = mydt2.Select(string.Format("s01 not like '%{0}%'", cmbxgdw.Text.Trim()), "s01");
+                    mydr1 = mydt2.Select(string.Format("s01 not like '%{0}%'", FormHelper.EscapeLikeValue(cmbxgdw.Text.Trim()).Replace("'", "''")), "s01");
                 }
                 else if (Gxfxgdw.Text.Trim() == "等于")
                 {
-                    mydr1 = mydt2.Select(string.Format("s01 = '{0}'", cmbxgdw.Text.Trim()), "s01");
+                    mydr1 = mydt2.Select(string.Format("s01 = '{0}'", cmbxgdw.Text.Trim().Replace("'", "''")), "s01");
                 }
                 else if (Gxfxgdw.Text.Trim() == "不等于")
                 {
-                    mydr1 = mydt2.Select(string.Format("s01 <> '{0}'", cmbxgdw.Text.Trim()), "s01");
+                    mydr1 = mydt2.Select(string.Format("s01 <> '{0}'", cmbxgdw.Text.Trim().Replace("'", "''")), "s01");
                 }
             }
 
@@ -69,10 +69,10 @@ namespace MivoVex.UI
                     decimal je_qk = 0;
 
                     // The range runs from midnight of dtFrom through 23:59:59 of dtTo, so both end
-                    // days count in full. The customer name goes into the filter unescaped.
+                    // days count in full. The customer name goes into the filter with quotes doubled.
                     DataRow[] mydr2 = mydt1.Select(string.Format("s09<>'-' and dt01>=#{0}# and dt01<=#{1}# and s01='{2}'",
                         this.dtFrom.Value.ToString("yyyy-MM-dd 00:00:00"), this.dtTo.Value.ToString("yyyy-MM-dd 23:59:59"),
-                        mydr1[i]["s01"].ToString().Trim()), "dt01");
+                        mydr1[i]["s01"].ToString().Trim().Replace("'", "''")), "dt01");
 
                     Dgv.Rows.Add();
                     // Dgv.NewRowIndex - 1 addresses the row just added, because it sits above the

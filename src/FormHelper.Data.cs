@@ -194,6 +194,20 @@ public static partial class FormHelper
     }
 
     /// <summary>
+    /// DataTable.Select 的 like 条件：[ ] * % 放进方括号，按字面匹配(单引号由调用者加倍)
+    /// </summary>
+    public static string EscapeLikeValue(string value)
+    {
+        StringBuilder sb = new StringBuilder(value.Length);
+        foreach (char c in value)
+        {
+            if (c == '[' || c == ']' || c == '*' || c == '%') sb.Append('[').Append(c).Append(']');
+            else sb.Append(c);
+        }
+        return sb.ToString();
+    }
+
+    /// <summary>
     /// 文本框中的数字按格式显示，不是数字时显示默认值
     /// </summary>
     public static void chkNumber(TextBox txt, string fmt, decimal defaultValue)
