@@ -39,7 +39,7 @@ namespace MivoVex.UI
                 else if (dgv.Columns[e.ColumnIndex].Name == "dgvDetail_del")
                 {
                     //判断是否新行
-                    if (dgvDetail.CurrentRow.Index != dgvDetail.NewRowIndex)
+                    if (e.RowIndex >= 0 && dgvDetail.CurrentRow.Index != dgvDetail.NewRowIndex)
                     {
                         // The new-row placeholder is never removed, because the check above skips
                         // it. That row holds the column totals after each dgvSumOrAvg call.
