@@ -388,10 +388,10 @@ namespace MivoVex.UI
             }
 
             ArrayList al_Sql = new ArrayList();
-            // The header delete is limited to unaudited slips. The detail rows are deleted by slip
-            // number alone.
+            // The header delete is limited to unaudited slips. The detail rows are deleted only
+            // when no audited header remains for the slip number.
             al_Sql.Add(string.Format("delete from T_05 where sid='{0}' and s09='-'", cmbsid.Text.Trim().Replace("'", "''")));
-            al_Sql.Add(string.Format("delete from T_05B where sid='{0}'", cmbsid.Text.Trim().Replace("'", "''")));
+            al_Sql.Add(string.Format("delete from T_05B where sid='{0}' and not exists (select 1 from T_05 where sid='{0}' and s09<>'-')", cmbsid.Text.Trim().Replace("'", "''")));
             if (AppGlobals.Sub.ExeSqlNonQuery(al_Sql) == 1)
             {
                 ArrayList al_1 = new ArrayList();
