@@ -274,6 +274,11 @@ namespace MivoVex.UI
                             dgvDetail.CurrentRow.Cells["dgvDetail_d09"].Value = string.Format("{0}月", string.Format(PublicSettings.XswFmtStr_Sl, d09));
                             dgvDetail.CurrentRow.Cells["dgvDetail_d10"].Value = string.Format(PublicSettings.XswFmtStr_Je, d03 * d04 * d09);
                         }
+                        else
+                        {
+                            dgvDetail.CurrentRow.Cells["dgvDetail_d09"].Value = null;
+                            dgvDetail.CurrentRow.Cells["dgvDetail_d10"].Value = null;
+                        }
 
                         dgvDetail.CurrentRow.Cells["dgvDetail_d11"].Value = string.Format(PublicSettings.XswFmtStr_Je, Convert.ToDecimal(hp[32].Trim()));//吊次费
                         dgvDetail.CurrentRow.Cells["dgvDetail_d12"].Value = string.Format(PublicSettings.XswFmtStr_Je, Convert.ToDecimal(hp[33].Trim())); //叉车操作费
