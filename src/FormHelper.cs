@@ -44,6 +44,10 @@ public static partial class FormHelper
                             // Columns whose name contains "_chk" get no header text.
                             if (dgv.Columns[i].Name.IndexOf("_chk")>=0)
                             {
+                                if (i > 0)
+                                {
+                                    str += "\t";
+                                }
                             }
                             else{
                                 if (i > 0)
