@@ -65,7 +65,7 @@ namespace MivoVex.UI
             // customer.
             if (!string.IsNullOrEmpty(cmbKey.Text.Trim()))
             {
-                strWhere = string.Format("d20=1 and (sid like '%{0}%' or s01 like '%{0}%' or s02 like '%{0}%' or s03 like '%{0}%' or s04 like '%{0}%' or s05 like '%{0}%' or s06 like '%{0}%' or s07 like '%{0}%' or s08 like '%{0}%' or s09 like '%{0}%' or s10 like '%{0}%' or s17 like '%{0}%')", cmbKey.Text.Trim().Replace("'", "''"));
+                strWhere = string.Format("d20=1 and (sid like '%{0}%' or s01 like '%{0}%' or s02 like '%{0}%' or s03 like '%{0}%' or s04 like '%{0}%' or s05 like '%{0}%' or s06 like '%{0}%' or s07 like '%{0}%' or s08 like '%{0}%' or s09 like '%{0}%' or s10 like '%{0}%' or s17 like '%{0}%')", FormHelper.EscapeLikeValue(cmbKey.Text.Trim()).Replace("'", "''"));
             }
             // DataTable.Select runs on the rows already loaded, with its own expression syntax.
             // The single quotes doubled above keep the keyword inside its string literal.
@@ -307,9 +307,15 @@ namespace MivoVex.UI
             // that overlaps the first.
             Cursor = Cursors.WaitCursor;
             Enabled = false;
-            ShowDanDetail();
-            Enabled = true;
-            Cursor = Cursors.Default;
+            try
+            {
+                ShowDanDetail();
+            }
+            finally
+            {
+                Enabled = true;
+                Cursor = Cursors.Default;
+            }
         }
 
         private void btClose_Click(object sender, EventArgs e)
@@ -342,7 +348,7 @@ namespace MivoVex.UI
             DataGridView d = (DataGridView)sender;
             // The blank new row has no values, and reading its cells would fail, so it is
             // excluded.
-            if (d.CurrentRow.Index != -1 && d.CurrentRow.Index != d.NewRowIndex)
+            if (e.RowIndex != -1 && d.CurrentRow.Index != -1 && d.CurrentRow.Index != d.NewRowIndex)
             {
                 string sid, s01, s02, s03, s04, s05, s06, s07, s08, s09, s10, s11, s12, s13, s14, s15, s16, s17, s18, s19, s20;
                 decimal d01, d02, d03, d04, d05, d06, d07, d08, d09, d10, d11, d12, d13, d14, d15, d16, d17, d18, d19, d20;
