@@ -341,6 +341,7 @@ namespace MivoVex.UI
                 if (chkdisabled.Checked) { jy = 1; } else { jy = 0; }
                 if (chkCbj.Checked) { cbj = 1; } else { cbj = 0; }
                 ls.Add(string.Format("update tb_06 set s01='{0}',s02='{1}',s03='{2}',s04='{3}',i99={4},i01={5} where s04='{6}'", SqlText(txtMc.Text), SqlText(txtMm.Text.Trim()), SqlText(txtBz.Text), SqlText(txtBm.Text), jy, cbj, SqlText(txtBm.Tag.ToString())));
+                ls.Add(string.Format("update tb_06b set s04='{0}' where s04='{1}'", SqlText(txtBm.Text), SqlText(txtBm.Tag.ToString())));
 
                 //如果改变了操作员名称，这需要将对应的单据中的经办人进行更新
                 if (txtMc.Text != txtMc.Tag.ToString())
