@@ -214,6 +214,7 @@ namespace MivoVex.UI
                 OleDbDataReader tempdj;
                 tempdj = AppGlobals.Sub.GetOleDbReader(sqlstr);
 
+                using (tempdj)
                 while (tempdj.Read())
                 {
                     DataGridViewRow DgvRow = new DataGridViewRow();
@@ -402,6 +403,7 @@ namespace MivoVex.UI
                 SqlDataReader    tempdj;
                 tempdj = AppGlobals.Sub.GetSqlReader(sqlstr);
 
+                using (tempdj)
                 while (tempdj.Read())
                 {
                     DataGridViewRow DgvRow = new DataGridViewRow();
@@ -1168,7 +1170,13 @@ namespace MivoVex.UI
                 gp.Enabled = true;
                 this.Cursor = Cursors.Default;
             }
-            catch{}
+            catch (Exception ex)
+            {
+                Dgv.Visible = true;
+                gp.Enabled = true;
+                this.Cursor = Cursors.Default;
+                MessageBox.Show(ex.Message, "小贴士", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
         #endregion
 
