@@ -1058,6 +1058,7 @@ namespace MivoVex.UI
 
         private void btSearch_Click(object sender, EventArgs e)
         {
+            string caption = this.Text;
             try
             {
                 this.Cursor = Cursors.WaitCursor;
@@ -1242,6 +1243,27 @@ namespace MivoVex.UI
 
                     // These custom-field filters trim the input and read SelectedItem. An unknown
                     // operator falls back to "contains".
+                    if (!string.IsNullOrEmpty(txtzdy1cz.Text.Trim()))
+                    {
+                        switch (gxfzdy1.SelectedItem.ToString())
+                        {
+                            case "包含":
+                                sql += string.Format(" and (tb_01.s11 like '%{0}%')", SqlText(txtzdy1cz.Text.Trim()));
+                                break;
+                            case "不包含":
+                                sql += string.Format(" and (tb_01.s11 not like '%{0}%')", SqlText(txtzdy1cz.Text.Trim()));
+                                break;
+                            case "等于":
+                                sql += string.Format(" and (tb_01.s11 = '{0}')", SqlText(txtzdy1cz.Text.Trim()));
+                                break;
+                            case "不等于":
+                                sql += string.Format(" and (tb_01.s11 <> '{0}')", SqlText(txtzdy1cz.Text.Trim()));
+                                break;
+                            default:
+                                sql += string.Format(" and (tb_01.s11 like '%{0}%')", SqlText(txtzdy1cz.Text.Trim()));
+                                break;
+                        }
+                    }
                     if (!string.IsNullOrEmpty(txtzdy2cz.Text.Trim()))
                     {
                         switch (gxfzdy2.SelectedItem.ToString())
@@ -1548,8 +1570,13 @@ namespace MivoVex.UI
                 // from the previous contents.
                 GC.Collect();
             }
-            catch
+            catch (Exception ex)
             {
+                gp.Enabled = true;
+                Dgv.Visible = true;
+                this.Text = caption;
+                this.Cursor = Cursors.Default;
+                MessageBox.Show(ex.Message, "小贴士", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 
