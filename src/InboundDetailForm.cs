@@ -258,7 +258,7 @@ namespace MivoVex.UI
             // grid empty.
             if (AppGlobals.PublicSettings.CnDbType == 0)
             {
-                OleDbDataReader dReader = AppGlobals.Sub.GetOleDbReader(sqlstr);
+                using (OleDbDataReader dReader = AppGlobals.Sub.GetOleDbReader(sqlstr))
                 while (dReader.Read())
                 {
                     DataGridViewRow row = new DataGridViewRow();
@@ -350,7 +350,7 @@ namespace MivoVex.UI
             }
             else if (AppGlobals.PublicSettings.CnDbType == 1)
             {
-                SqlDataReader dReader = AppGlobals.Sub.GetSqlReader(sqlstr);
+                using (SqlDataReader dReader = AppGlobals.Sub.GetSqlReader(sqlstr))
                 while (dReader.Read())
                 {
                     DataGridViewRow row = new DataGridViewRow();
@@ -625,6 +625,7 @@ namespace MivoVex.UI
         }
         private void btSearch_Click(object sender, System.EventArgs e)
         {
+            string title = this.Text;
             try
             {
 
@@ -1026,10 +1027,13 @@ namespace MivoVex.UI
                 // is written, otherwise at most IntZs rows.
                 this.Cursor = Cursors.Default;
             }
-            catch
+            catch (Exception ex)
             {
                 gp.Enabled = true;
                 this.Cursor = Cursors.Default;
+                Dgv.Visible = true;
+                this.Text = title;
+                MessageBox.Show(ex.Message);
             }
         }
         private void Dgv_CellClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
