@@ -199,7 +199,7 @@ namespace MivoVex.UI
             // still runs.
             if (AppGlobals.PublicSettings.CnDbType == 0)
             {
-                OleDbDataReader RD = AppGlobals.Sub.GetOleDbReader(sqlstr);
+                using (OleDbDataReader RD = AppGlobals.Sub.GetOleDbReader(sqlstr))
                 while (RD.Read())
                 {
                     DataGridViewRow Row = new DataGridViewRow();
@@ -252,7 +252,7 @@ namespace MivoVex.UI
             }
             else if (AppGlobals.PublicSettings.CnDbType == 1)
             {
-                SqlDataReader RD = AppGlobals.Sub.GetSqlReader(sqlstr);
+                using (SqlDataReader RD = AppGlobals.Sub.GetSqlReader(sqlstr))
                 while (RD.Read())
                 {
                     DataGridViewRow Row = new DataGridViewRow();
@@ -631,8 +631,12 @@ AND (LEFT(TB_05B.ST,9)>='{0}') AND (LEFT(TB_05B.ST,9)<='{1}')", dtStart, dtEnd);
                 gp.Enabled = true;
                 this.Cursor = Cursors.Default;
             }
-            catch
+            catch (Exception ex)
             {
+                Dgv.Visible = true;
+                gp.Enabled = true;
+                this.Cursor = Cursors.Default;
+                MessageBox.Show(ex.Message);
             }
         }
 
