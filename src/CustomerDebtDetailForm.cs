@@ -34,9 +34,9 @@ namespace MivoVex.UI
                 string khmcText = cmbxgdw.Text.Trim().Replace("'", "''");
                 // An empty match operator falls back to "contains".
                 if (string.IsNullOrEmpty(Gxfxgdw.Text.Trim()) || Gxfxgdw.Text.Trim() == "包含")
-                    kk = dtgdw.Select(string.Format("s01 like '%{0}%'", khmcText), "s01");
+                    kk = dtgdw.Select(string.Format("s01 like '%{0}%'", FormHelper.EscapeLikeValue(khmcText)), "s01");
                 else if (Gxfxgdw.Text.Trim() == "不包含")
-                    kk = dtgdw.Select(string.Format("s01 not like '%{0}%'", khmcText), "s01");
+                    kk = dtgdw.Select(string.Format("s01 not like '%{0}%'", FormHelper.EscapeLikeValue(khmcText)), "s01");
                 else if (Gxfxgdw.Text.Trim() == "等于")
                     kk = dtgdw.Select(string.Format("s01 = '{0}'", khmcText), "s01");
                 else if (Gxfxgdw.Text.Trim() == "不等于")
