@@ -425,7 +425,7 @@ namespace MivoVex.UI
                 {
                     // The new row is only a placeholder and cannot be removed. Clicking delete on
                     // it does nothing.
-                    if (dgvDetail.CurrentRow.Index != dgvDetail.NewRowIndex)
+                    if (e.RowIndex >= 0 && dgvDetail.CurrentRow.Index != dgvDetail.NewRowIndex)
                     {
                         // Only lines of a stored receipt can have been shipped, so the lookup is
                         // skipped for a new receipt.
