@@ -770,12 +770,12 @@ namespace MivoVex.UI
                         if (r.Cells["dgvMain_s09"].Value.ToString().Trim() == "-")
                         {
                             // The s09='-' condition is checked again in the database, so an order
-                            // approved elsewhere since the list was loaded is left alone. Its
-                            // lines in T_05B are still deleted.
+                            // approved elsewhere since the list was loaded is left alone, with
+                            // its lines in T_05B.
                             cs.Add(string.Format("delete from T_05 where sid='{0}' and s09='-'", r.Cells["dgvMain_sid"].Value.ToString().Trim().Replace("'", "''")));
                             // Both the header row and its lines are removed, so no lines are left
                             // without an order.
-                            cs.Add(string.Format("delete from T_05B where sid='{0}'", r.Cells["dgvMain_sid"].Value.ToString().Trim().Replace("'", "''")));
+                            cs.Add(string.Format("delete from T_05B where sid='{0}' and not exists (select 1 from T_05 where sid='{0}' and s09<>'-')", r.Cells["dgvMain_sid"].Value.ToString().Trim().Replace("'", "''")));
                             j++;
                         }
                     }

@@ -843,7 +843,7 @@ namespace MivoVex.UI
                                 // approved elsewhere since the last search is left in place. The
                                 // header and detail deletes are queued as a pair for each receipt.
                                 cs.Add(string.Format("delete from T_05 where sid='{0}' and s09='-'", dgvr.Cells["dgvMain_sid"].Value.ToString().Trim().Replace("'", "''")));
-                                cs.Add(string.Format("delete from T_05B where sid='{0}'", dgvr.Cells["dgvMain_sid"].Value.ToString().Trim().Replace("'", "''")));
+                                cs.Add(string.Format("delete from T_05B where sid='{0}' and not exists (select 1 from T_05 where sid='{0}' and s09<>'-')", dgvr.Cells["dgvMain_sid"].Value.ToString().Trim().Replace("'", "''")));
                                 j = j + 1;
                             }
                             else

@@ -51,7 +51,7 @@ namespace MivoVex.UI
             // The s09='-' condition repeats the audit check in the database, so a receipt audited
             // since the form loaded is not removed.
             ss.Add(string.Format("delete from T_05 where sid='{0}' and s09='-'", cmbsid.Text.Trim().Replace("'", "''")));
-            ss.Add(string.Format("delete from T_05B where sid='{0}'", cmbsid.Text.Trim().Replace("'", "''")));
+            ss.Add(string.Format("delete from T_05B where sid='{0}' and not exists (select 1 from T_05 where sid='{0}' and s09<>'-')", cmbsid.Text.Trim().Replace("'", "''")));
             // Both statements go to Sub.ExeSqlNonQuery as one list; the log entry, message and
             // close happen only when it returns 1.
             if (Sub.ExeSqlNonQuery(ss) == 1)
