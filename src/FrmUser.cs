@@ -28,7 +28,7 @@ namespace MivoVex.UI
             int rows = 0;
             if (AppGlobals.PublicSettings.CnDbType == 0)
             {
-                System.Data.OleDb.OleDbDataReader dr = AppGlobals.Sub.GetOleDbReader(sqlstr);
+                using (System.Data.OleDb.OleDbDataReader dr = AppGlobals.Sub.GetOleDbReader(sqlstr))
                 while (dr.Read())
                 {
                     DataGridViewRow dgr = new DataGridViewRow();
@@ -48,7 +48,7 @@ namespace MivoVex.UI
             }
             else if (AppGlobals.PublicSettings.CnDbType == 1)
             {
-                System.Data.SqlClient.SqlDataReader dr = AppGlobals.Sub.GetSqlReader(sqlstr);
+                using (System.Data.SqlClient.SqlDataReader dr = AppGlobals.Sub.GetSqlReader(sqlstr))
                 while (dr.Read())
                 {
                     DataGridViewRow dgr = new DataGridViewRow();
@@ -137,7 +137,7 @@ namespace MivoVex.UI
             }
             if (AppGlobals.PublicSettings.CnDbType == 0)
             {
-                System.Data.OleDb.OleDbDataReader dr = AppGlobals.Sub.GetOleDbReader(string.Format("select * from tb_06b where s04='{0}'", SqlText(czybm)));
+                using (System.Data.OleDb.OleDbDataReader dr = AppGlobals.Sub.GetOleDbReader(string.Format("select * from tb_06b where s04='{0}'", SqlText(czybm))))
                 while (dr.Read())
                 {
                     int xmbm = Convert.ToInt32(dr["i20"].ToString());
@@ -164,7 +164,7 @@ namespace MivoVex.UI
             }
             else
             {
-                System.Data.SqlClient.SqlDataReader dr = AppGlobals.Sub.GetSqlReader(string.Format("select * from tb_06b where s04='{0}'", SqlText(czybm)));
+                using (System.Data.SqlClient.SqlDataReader dr = AppGlobals.Sub.GetSqlReader(string.Format("select * from tb_06b where s04='{0}'", SqlText(czybm))))
                 while (dr.Read())
                 {
                     int xmbm = Convert.ToInt32(dr["i20"].ToString());

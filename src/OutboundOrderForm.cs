@@ -273,7 +273,7 @@ namespace MivoVex.UI
             string aa = frm.Text;
             // CnDbType 0 reads through OleDb and 1 through SqlClient; one loop adds the rows.
             {
-                System.Data.Common.DbDataReader dr = PublicSettings.CnDbType == 0 ? (System.Data.Common.DbDataReader)Sub.GetOleDbReader(sqlstr) : Sub.GetSqlReader(sqlstr);
+                using (System.Data.Common.DbDataReader dr = PublicSettings.CnDbType == 0 ? (System.Data.Common.DbDataReader)Sub.GetOleDbReader(sqlstr) : Sub.GetSqlReader(sqlstr))
                 while (dr.Read())
                 {
                     dgv.Rows.Add();
@@ -373,7 +373,7 @@ namespace MivoVex.UI
             // null sid becomes an empty string.
             string danIdSql = (DanID ?? "").Replace("'", "''");
             {
-                System.Data.Common.DbDataReader dr = PublicSettings.CnDbType == 0 ? (System.Data.Common.DbDataReader)Sub.GetOleDbReader(string.Format("select * from T_05B where sid='{0}' order by st", danIdSql)) : Sub.GetSqlReader(string.Format("select * from T_05B where SID='{0}' order by ST", danIdSql));
+                using (System.Data.Common.DbDataReader dr = PublicSettings.CnDbType == 0 ? (System.Data.Common.DbDataReader)Sub.GetOleDbReader(string.Format("select * from T_05B where sid='{0}' order by st", danIdSql)) : Sub.GetSqlReader(string.Format("select * from T_05B where SID='{0}' order by ST", danIdSql)))
                 while (dr.Read())
                 {
                     dgv.Rows.Add();
