@@ -148,6 +148,13 @@ namespace MivoVex.Tests
                 Assert.Contains("钢材", dan);
 
                 Kit.Exec("delete from t_05b where sid='CK1'");
+                // approved elsewhere since the list was read: the batch delete keeps its lines
+                Kit.Exec("update t_05 set s09='超级管理员'");
+                Check(main, 0);
+                Kit.Click(list, "tsbSC_Click");
+                Assert.Equal("2", Sub.GetOneStr("select count(id) from t_05b"));
+                Kit.Exec("update t_05 set s09='-'");
+                Kit.Call(list, "btn_search_Click", null, null);
                 Check(main, 0);
                 Kit.Click(list, "tsbSC_Click");
                 Assert.Equal("0", Sub.GetOneStr("select count(id) from t_05"));

@@ -343,8 +343,8 @@ namespace MivoVex.Tests
                 Assert.Equal("王五", lb["mc", 1].Value);
                 f.Close();
 
+                // the permissions went with the new code: 003 may not edit operators
                 PublicSettings.PubCzy.Bm = "003";
-                Kit.Exec("insert into tb_06b (s01,s04,i20,i03) values ('操作员管理','003',13,1)");
                 f = OpenUsers();
                 Assert.Equal("王五", Kit.Get<DataGridView>(f, "DgvLb").Rows.Cast<DataGridViewRow>().Single().Cells["mc"].Value);
                 Kit.Get<ToolStripButton>(f, "tsbXG").PerformClick();

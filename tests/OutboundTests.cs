@@ -76,6 +76,9 @@ namespace MivoVex.Tests
                     string sum = string.Format("{0:#0.00}", Convert.ToDecimal(g["dgvDetail_d10", 0].Value) + Convert.ToDecimal(g["dgvDetail_d10", 1].Value));
                     Assert.Equal(sum, g["dgvDetail_d10", g.NewRowIndex].EditedFormattedValue.ToString());
                     Assert.Equal(sum, Kit.Get<TextBox>(f, "TotalAmountBox").Text);
+                    // a click on the 删除 column's header removes no line
+                    Kit.Call(f, "dgvDetail_CellClick", g, new DataGridViewCellEventArgs(g.Columns["dgvDetail_del"].Index, -1));
+                    Assert.Equal(3, g.Rows.Count);
                     // ship 4 of the 10 tonnes: the lot's stock caps a larger figure
                     g["dgvDetail_d03", 0].Value = "12";
                     Kit.Call(f, "dgvDetail_CellEndEdit", g, new DataGridViewCellEventArgs(g.Columns["dgvDetail_d03"].Index, 0));
@@ -134,6 +137,14 @@ namespace MivoVex.Tests
                 Assert.Equal("1", Sub.GetOneStr("select count(id) from t_05 where d20=0"));
                 ((DataGridViewCheckBoxCell)main["dgvMain_chk", 0]).Value = true;
                 Kit.Click(list, "tsbFsh_Click");
+                // approved elsewhere while the editor shows it unapproved: its delete keeps the lines
+                Kit.Exec("update t_05 set s09='超级管理员' where d20=0");
+                d.OnForm = f => { Kit.Click(f, "mnuDel_Click"); f.Close(); };
+                main.CurrentCell = main["dgvMain_sid", 0];
+                Kit.Click(list, "tsbXG_Click");
+                Assert.Equal("2", Sub.GetOneStr("select count(id) from t_05b where d20=0"));
+                Kit.Exec("update t_05 set s09='-' where d20=0");
+                Kit.Call(list, "btn_search_Click", null, null);
                 ((DataGridViewCheckBoxCell)main["dgvMain_chk", 0]).Value = true;
                 Kit.Click(list, "tsbSC_Click");
                 Assert.Equal("0", Sub.GetOneStr("select count(id) from t_05 where d20=0"));

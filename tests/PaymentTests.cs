@@ -106,10 +106,20 @@ namespace MivoVex.Tests
         public void DebtSummaryGivesTheSameClosingDebt()
         {
             Debts();
+            Kit.Exec("insert into t_02 (s01,d20,d99) values (@p0,0,0)", "O'Neil");
             CustomerArrearsSummaryForm f = Open<CustomerArrearsSummaryForm>();
             DataGridView g = Kit.Get<DataGridView>(f, "Dgv");
-            int r = g["khmc", 0].Value.ToString() == "甲" ? 0 : 1;
+            int r = 0;
+            while (g["khmc", r].Value.ToString() != "甲") r++;
             Assert.Equal("100.00|310.00|150.00|50.00|210.00", string.Join("|", new[] { g["sq", r].Value, g["bc1", r].Value, g["bc2", r].Value, g["bc3", r].Value, g["qm", r].Value }));
+            // a typed name with a quote or a wildcard is matched as it stands
+            Kit.Get<ComboBox>(f, "Gxfxgdw").Text = "包含";
+            Kit.Get<ComboBox>(f, "cmbxgdw").Text = "O'N";
+            Kit.Click(f, "btSearch_Click");
+            Assert.Equal("O'Neil", g["khmc", 0].Value);
+            Kit.Get<ComboBox>(f, "cmbxgdw").Text = "%[";
+            Kit.Click(f, "btSearch_Click");
+            Assert.Null(g["khmc", 0].Value);
             f.Dispose();
         }
     }

@@ -196,6 +196,12 @@ namespace MivoVex.Tests
             string text = StockBook.Print(frm, "tsbPrint01b_Click");
             Assert.Contains("[printds_jcchzb]", text);
             Assert.Contains("A001\t螺丝\t规格\t五金\t个\t30.00\t340.00\t0.00\t0.00\t15.00\t169.95\t15.00\t170.05", text);
+            // 高级模式: the first custom field filters the goods
+            Kit.Exec("update tb_01 set s11='红' where s01='B002'");
+            Kit.Click(frm, "lkgj_Click");
+            Kit.Get<ComboBox>(frm, "txtzdy1cz").Text = "红";
+            StockBook.Search(frm, StockBook.From, StockBook.To);
+            Assert.Equal(new[] { "B002|15.00", "|15.00" }, StockBook.Rows(dgv, "bm", "jcsl"));
             frm.Dispose();
         }
     }
