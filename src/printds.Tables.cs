@@ -1,5 +1,6 @@
 // Missing parts of the typed DataSet "printds" (generated code split over printds.cs,
-// printds.Designer.cs and printds.2-9.Designer.cs), reduced to what those slices use:
+// printds.Designer.cs, printds.*Rows.Designer.cs and printds.RowEvents.Designer.cs), reduced
+// to what those slices use:
 // - the 21 absent DataTable classes: table name, string columns, the fooColumn properties
 //   the row classes read, and NewRowFromBuilder/GetRowType so NewRow() gives the typed row;
 // - the heads of jcchzbDataTable and khddfxDataTable (ctor, columns, the handler fields their
