@@ -1058,6 +1058,8 @@ namespace MivoVex.UI
 
         private void btSearch_Click(object sender, EventArgs e)
         {
+            // The caption is saved before the loop rewrites it with a progress count. It is
+            // restored at the end, or when the search fails.
             string caption = this.Text;
             try
             {
@@ -1311,9 +1313,6 @@ namespace MivoVex.UI
                 // row. The grid is shown again only after the totals are written.
                 Dgv.Rows.Clear();
                 Dgv.Visible = false;
-                // The caption is saved before the loop rewrites it with a progress count. It is
-                // restored at the end.
-                string aa = this.Text;
                 int n = 0;
                 if (AppGlobals.PublicSettings.CnDbType == 0)
                 {
@@ -1418,7 +1417,7 @@ namespace MivoVex.UI
                             n++;
                             // The caption shows the running row count, for example
                             // "进出存汇总表-正在生成数据，请稍等【57】".
-                            this.Text = String.Format("{0}-正在生成数据，请稍等【{1}】", aa, n.ToString());
+                            this.Text = String.Format("{0}-正在生成数据，请稍等【{1}】", caption, n.ToString());
 
                             // DoEvents lets the caption repaint during a long fill. gp is disabled
                             // above so the search button and the Enter key in the keyword box
@@ -1515,7 +1514,7 @@ namespace MivoVex.UI
 
                             Dgv.Rows.Add(dgv);
                             n++;
-                            this.Text = String.Format("{0}-正在生成数据，请稍等【{1}】", aa, n.ToString());
+                            this.Text = String.Format("{0}-正在生成数据，请稍等【{1}】", caption, n.ToString());
                             Application.DoEvents();
                         }
                     }
@@ -1564,7 +1563,7 @@ namespace MivoVex.UI
                 gp.Enabled = true;
                 Dgv.Visible = true;
 
-                this.Text = aa;
+                this.Text = caption;
                 this.Cursor = Cursors.Default;
                 // A forced collection after the fill releases the many row and cell objects left
                 // from the previous contents.
@@ -1746,8 +1745,8 @@ namespace MivoVex.UI
                 {
                     // AppPath and the logo file name are joined with nothing between them, so
                     // AppPath must end with a separator.
-                    string aa = String.Format("file:///{0}{1}", AppGlobals.PublicSettings.AppPath, AppGlobals.PublicSettings.PrintLogoFilename);
-                    alb.Add(string.Format("{0}|{1}", "bm", aa));
+                    string logo = String.Format("file:///{0}{1}", AppGlobals.PublicSettings.AppPath, AppGlobals.PublicSettings.PrintLogoFilename);
+                    alb.Add(string.Format("{0}|{1}", "bm", logo));
                 }
                 var ff = new FrmRptPrint(ds, "jcchzbb", alb, dt.TableName);
                 ff.Show();
@@ -1782,8 +1781,8 @@ namespace MivoVex.UI
 
                 if (AppGlobals.PublicSettings.PrintLogo == 1)
                 {
-                    string aa = String.Format("file:///{0}{1}", AppGlobals.PublicSettings.AppPath, AppGlobals.PublicSettings.PrintLogoFilename);
-                    alb.Add(string.Format("{0}|{1}", "bm", aa));
+                    string logo = String.Format("file:///{0}{1}", AppGlobals.PublicSettings.AppPath, AppGlobals.PublicSettings.PrintLogoFilename);
+                    alb.Add(string.Format("{0}|{1}", "bm", logo));
                 }
 
                 // The full layout is chosen by passing the table name "jcchzb" as the report name.

@@ -270,7 +270,7 @@ namespace MivoVex.UI
             int i = 0;
             // The window title is saved so the progress text can be shown in it and the title
             // restored afterwards.
-            string aa = frm.Text;
+            string caption = frm.Text;
             // CnDbType 0 reads through OleDb and 1 through SqlClient; one loop adds the rows.
             {
                 using (System.Data.Common.DbDataReader dr = PublicSettings.CnDbType == 0 ? (System.Data.Common.DbDataReader)Sub.GetOleDbReader(sqlstr) : Sub.GetSqlReader(sqlstr))
@@ -330,7 +330,7 @@ namespace MivoVex.UI
                     dgv["dgvMain_d99", dgv.NewRowIndex - 1].Value = string.Format("{0:#0}", Convert.ToDecimal(dr["D99"].ToString()));
                     i++;
                     // Example: the 120th row read shows the title as "<title>-正在生成数据，请稍等【120】".
-                    frm.Text = string.Format("{0}-正在生成数据，请稍等【{1}】", aa, i.ToString());
+                    frm.Text = string.Format("{0}-正在生成数据，请稍等【{1}】", caption, i.ToString());
                 }
             }
             //表格合计行
@@ -359,7 +359,7 @@ namespace MivoVex.UI
             frm.ssDetail_lbl1.Text = "单据详细信息";
             frm.ssDetail_lbl6.Text = string.Format("共0行");
             dgv.Visible = true;
-            frm.Text = aa;
+            frm.Text = caption;
             GC.Collect();
         }
         //加载单据详细信息列表
@@ -368,7 +368,7 @@ namespace MivoVex.UI
             dgv.Rows.Clear();
             dgv.Visible = false;
             int i = 0;
-            string aa = frm.Text;
+            string caption = frm.Text;
             // Single quotes are doubled because the sid is placed inside a quoted SQL literal. A
             // null sid becomes an empty string.
             string danIdSql = (DanID ?? "").Replace("'", "''");
@@ -434,7 +434,7 @@ namespace MivoVex.UI
                     dgv["dgvDetail_st", dgv.NewRowIndex - 1].Value = dr["st"].ToString().Trim();
                     dgv["dgvDetail_d99", dgv.NewRowIndex - 1].Value = string.Format("{0:#0}", Convert.ToDecimal(dr["D99"].ToString()));
                     i++;
-                    frm.Text = string.Format("{0}-正在生成数据，请稍等【{1}】", aa, i.ToString());
+                    frm.Text = string.Format("{0}-正在生成数据，请稍等【{1}】", caption, i.ToString());
                 }
             }
             //表格合计行
@@ -458,7 +458,7 @@ namespace MivoVex.UI
             // Leaves the cursor on the detail totals row.
             dgv.CurrentCell = dgv.Rows[dgv.Rows.Count - 1].Cells["dgvDetail_s01"];
             dgv.Visible = true;
-            frm.Text = aa;
+            frm.Text = caption;
             GC.Collect();
         }
         //增加
