@@ -80,7 +80,7 @@ namespace MivoVex.UI
                         int id = Convert.ToInt32(idTz[i].ToString());
                         sqlPusLt.Add(string.Format("update tb_06 set s04='{0}' where id={1}", id.ToString("000"), id));
                     }
-                    int bb4 = AppGlobals.Sub.ExeSqlNonQuery(sqlPusLt);
+                    AppGlobals.Sub.ExeSqlNonQuery(sqlPusLt);
                 }
 
                 //操作员权限修改
@@ -127,7 +127,7 @@ namespace MivoVex.UI
                     sqlPusLt.Add(string.Format("insert into tb_06b (s01,s04,i20) values ('采购单到货进度查询','{0}',36)", czyBmlst[i].ToString()));
                 }
                 sqlPusLt.Add("update tb_07 set i02=6500 where i01=99");
-                int eeww = AppGlobals.Sub.ExeSqlNonQuery(sqlPusLt);
+                AppGlobals.Sub.ExeSqlNonQuery(sqlPusLt);
                 AppGlobals.PublicSettings.CurDB = 6500;
             }
             #region 6501~6688
