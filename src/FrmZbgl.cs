@@ -1212,7 +1212,7 @@ namespace MivoVex.UI
 
         private void bt_dkzb_sql_Click(object sender, EventArgs e)
         {
-            PublicSettings.zbMc = this.cmbzbName_sql.SelectedItem.ToString();
+            PublicSettings.zbMc = Convert.ToString(this.cmbzbName_sql.SelectedItem);
             PublicSettings.zbPath = this.txtZbPath_sql.Text;
             if (cmbzbName_sql.SelectedIndex != -1)
             {

@@ -107,6 +107,17 @@ namespace MivoVex.Tests
         [Fact]
         public void OpeningABookShowsTheLoginWithTheSuperUser()
         {
+            FrmZbgl none = OpenManager(Kit.TempDir());
+            using (Dialogs d = new Dialogs())
+            {
+                d.OnForm = f => { if (f is FrmServer) f.Close(); };
+                none.Show();
+                Application.DoEvents();
+                PublicSettings.cnStr = string.Empty;
+                Kit.Click(none, "bt_dkzb_sql_Click");
+                Assert.Contains("账本信息错误", d.Last);
+            }
+            none.Dispose();
             string db = Kit.NewBook();
             string dir = PublicSettings.AppPath;
             FormHelper.WriteLine(dir + "serverlst.dat", 0, string.Format("账本|{0}|a|sa|sa|{1}|l", Kit.Server, db), 1);
