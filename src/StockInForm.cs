@@ -321,13 +321,13 @@ namespace MivoVex.UI
             // d20=1 are kept, even though the query already selected them.
             str = string.Format("d20=1 and dt01 >= #{0}# and dt01 <= #{1}#", frm.dtFrom.Value.ToString("yyyy-MM-dd 00:00:00"), frm.dtTo.Value.ToString("yyyy-MM-dd 23:59:59"));
 
-            // The keyword is pasted into the filter as it stands. btn_search_Click strips ', ", ,
-            // and * from it first, and this step relies on that.
+            // btn_search_Click strips ', ", , and * from the keyword first, and this step relies on
+            // that; its [ ] % are bracketed so that they match literally.
             if (!string.IsNullOrEmpty(frm.txtKeywords.Text.Trim()))
             {
                 // A single keyword is matched as a substring against 13 columns joined with "or".
                 // For example, "12" matches any receipt whose sid or customer name contains "12".
-                str = str + string.Format(" and (sid like '%{0}%' or s01 like '%{0}%' or s02 like '%{0}%' or s03 like '%{0}%' or s04 like '%{0}%' or s08 like '%{0}%' or s09 like '%{0}%' or s10 like '%{0}%' or s11 like '%{0}%' or s12 like '%{0}%' or s13 like '%{0}%' or s19 like '%{0}%' or s20 like '%{0}%')", frm.txtKeywords.Text.Trim());
+                str = str + string.Format(" and (sid like '%{0}%' or s01 like '%{0}%' or s02 like '%{0}%' or s03 like '%{0}%' or s04 like '%{0}%' or s08 like '%{0}%' or s09 like '%{0}%' or s10 like '%{0}%' or s11 like '%{0}%' or s12 like '%{0}%' or s13 like '%{0}%' or s19 like '%{0}%' or s20 like '%{0}%')", FormHelper.EscapeLikeValue(frm.txtKeywords.Text.Trim()));
             }
             // Matching rows are sorted by st, which sets the display order.
             DataRow[] sr = dt.Select(str, "st");

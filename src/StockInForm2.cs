@@ -409,8 +409,8 @@ namespace MivoVex.UI
         {
             DataGridView dg = (DataGridView)sender;
             // Clicks do nothing in mode 0, which keeps a locked receipt from being changed through
-            // the goods picker or the delete column.
-            if (sourceKind == 1 || sourceKind == 2)
+            // the goods picker or the delete column. A row header click (column -1) does nothing.
+            if ((sourceKind == 1 || sourceKind == 2) && e.ColumnIndex >= 0)
             {
                 if (dg.Columns[e.ColumnIndex].Name == "dgvDetail_s01")
                 {

@@ -93,6 +93,7 @@ namespace MivoVex.Tests
                 {
                     DataGridView g = Kit.Get<DataGridView>(f, "dgvDetail");
                     Assert.Equal(2, g.Rows.Count - 1);
+                    Kit.Call(f, "dgvDetail_CellClick", g, new DataGridViewCellEventArgs(-1, 0));
                     g["dgvDetail_d03", 0].Value = "7";
                     Kit.Click(f, "mnuSave_Click");
                     f.Close();
@@ -203,7 +204,7 @@ namespace MivoVex.Tests
             DocumentKit.BaseData();
             string sql = "insert into t_05 (sid,s01,dt01,dt02,dt03,dt04,dt88,dt99,s09,d20,st) values (@p0,@p1,@p2,@p2,@p2,@p2,@p2,@p2,'-',1,@p0)";
             Kit.Exec(sql, "RK1", "甲", DateTime.Today);
-            Kit.Exec(sql, "RK2", "乙", DateTime.Today);
+            Kit.Exec(sql, "RK2", "乙[1]", DateTime.Today);
             Kit.Exec(sql, "RK3", "甲", DateTime.Today.AddYears(-1));
             StockInForm list = OpenList();
             DataGridView main = Kit.Get<DataGridView>(list, "dgvMain");
@@ -211,6 +212,9 @@ namespace MivoVex.Tests
             Kit.Get<TextBox>(list, "txtKeywords").Text = "乙";
             Kit.Click(list, "btn_search_Click");
             Assert.Equal(1, main.Rows.Count - 1);
+            Assert.Equal("RK2", main["dgvMain_sid", 0].Value);
+            Kit.Get<TextBox>(list, "txtKeywords").Text = "[1";
+            Kit.Click(list, "btn_search_Click");
             Assert.Equal("RK2", main["dgvMain_sid", 0].Value);
             list.Dispose();
         }
