@@ -1224,7 +1224,7 @@ namespace MivoVex.UI
                         string[] cs = FormHelper.jiajiemi(s, 0).Split(PublicSettings.ch);
                         if (cmbzbName_sql.SelectedItem.ToString() == cs[0].ToString())
                         {
-                            PublicSettings.cnStr = string.Format(@"Data Source={0};Initial Catalog={1};User Id={2};Password={3};", cs[1].ToString(), cs[5].ToString(), cs[3].ToString(), cs[4].ToString());
+                            PublicSettings.cnStr = new System.Data.SqlClient.SqlConnectionStringBuilder { DataSource = cs[1].ToString(), InitialCatalog = cs[5].ToString(), UserID = cs[3].ToString(), Password = cs[4].ToString() }.ConnectionString;
                             break;
                         }
                     }
@@ -1277,6 +1277,7 @@ namespace MivoVex.UI
         private void lkbXgzbmc_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             string newzbname = string.Empty;
+            if (cmbzbName_sql.SelectedIndex == -1) return;
             newzbname = Interaction.InputBox(string.Format("请在下面录入当前账本【{0}】的新名称：", cmbzbName_sql.SelectedItem.ToString()), "小贴士", "", -1, -1);
             if (!string.IsNullOrEmpty(newzbname))
             {

@@ -116,11 +116,12 @@ namespace MivoVex.Tests
                 PublicSettings.cnStr = string.Empty;
                 Kit.Click(none, "bt_dkzb_sql_Click");
                 Assert.Contains("账本信息错误", d.Last);
+                Kit.Call(none, "lkbXgzbmc_LinkClicked", null, null);
             }
             none.Dispose();
             string db = Kit.NewBook();
             string dir = PublicSettings.AppPath;
-            FormHelper.WriteLine(dir + "serverlst.dat", 0, string.Format("账本|{0}|a|sa|sa|{1}|l", Kit.Server, db), 1);
+            FormHelper.WriteLine(dir + "serverlst.dat", 0, string.Format("账本|{0}|a|sa|s;a|{1}|l", Kit.Server, db), 1);
             FrmZbgl frm = OpenManager(dir);
             frm.Show();
             Application.DoEvents();
