@@ -798,6 +798,9 @@ namespace MivoVex.UI
                     MessageBox.Show(string.Format("单据：{0}已经被审核，不能进行修改操作！如果一定要修改，请先反审核单据！", dgvMain.CurrentRow.Cells["dgvMain_sid"].EditedFormattedValue.ToString().Trim()), "小贴士", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     return;
                 }
+                // The editor copies its lines from dgvDetail, which a click fills; the current row may
+                // have been reached by the keyboard, so its own lines are loaded first.
+                showDandetail(dgvDetail, dgvMain.CurrentRow.Cells["dgvMain_sid"].EditedFormattedValue.ToString().Trim(), t_05b, this);
                 //弹出子窗体之前先调用类的实例化
                 StockInForm2 frmChild = new StockInForm2(2, dgvMain, dgvDetail);
                 frmChild.EventrefreshMdiRows += new delegate_refreshMdiRows(refreshRows);//增删改生成数据行

@@ -464,10 +464,10 @@ namespace MivoVex.UI
                 if (FormHelper.IsNumberByRegex(t.Text))
                     t.Text = String.Format(AppGlobals.PublicSettings.XswFmtStr_Je, Convert.ToDecimal(t.Text));
                 else
-                    t.Text = String.Format(AppGlobals.PublicSettings.XswFmtStr_Je, (Convert.ToDecimal(loadingFeeBox.Text.Trim()) + Convert.ToDecimal(deliveryFeeBox.Text.Trim()) + Convert.ToDecimal(supervisionFeeBox.Text.Trim()) + Convert.ToDecimal(otherFeeBox.Text.Trim())));
+                    t.Text = String.Format(AppGlobals.PublicSettings.XswFmtStr_Je, (FormHelper.ToDec(loadingFeeBox.Text) + FormHelper.ToDec(deliveryFeeBox.Text) + FormHelper.ToDec(supervisionFeeBox.Text) + FormHelper.ToDec(otherFeeBox.Text)));
             }
             else
-                t.Text = String.Format(AppGlobals.PublicSettings.XswFmtStr_Je, (Convert.ToDecimal(loadingFeeBox.Text.Trim()) + Convert.ToDecimal(deliveryFeeBox.Text.Trim()) + Convert.ToDecimal(supervisionFeeBox.Text.Trim()) + Convert.ToDecimal(otherFeeBox.Text.Trim())));
+                t.Text = String.Format(AppGlobals.PublicSettings.XswFmtStr_Je, (FormHelper.ToDec(loadingFeeBox.Text) + FormHelper.ToDec(deliveryFeeBox.Text) + FormHelper.ToDec(supervisionFeeBox.Text) + FormHelper.ToDec(otherFeeBox.Text)));
             
             #endregion
         }

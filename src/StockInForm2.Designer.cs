@@ -101,10 +101,10 @@ partial class StockInForm2
     {
         //求合计
         receivableBox.Text = string.Format(PublicSettings.XswFmtStr_Je,
-            Convert.ToDecimal(loadingFeeBox.Text.Trim())
-            + Convert.ToDecimal(deliveryFeeBox.Text.Trim())
-            + Convert.ToDecimal(supervisionFeeBox.Text.Trim())
-            + Convert.ToDecimal(otherFeeBox.Text.Trim()));
+            FormHelper.ToDec(loadingFeeBox.Text)
+            + FormHelper.ToDec(deliveryFeeBox.Text)
+            + FormHelper.ToDec(supervisionFeeBox.Text)
+            + FormHelper.ToDec(otherFeeBox.Text));
 
     }
 

@@ -66,6 +66,17 @@ namespace MivoVex.Tests
             }
             DataGridView main = Kit.Get<DataGridView>(list, "dgvMain");
             Assert.Equal(3, main.Rows.Count);
+            // 修改 on a row reached without a click opens that row's own lines
+            main.CurrentCell = main["dgvMain_sid", 0];
+            Kit.Call(list, "dgvMain_CellClick", main, new DataGridViewCellEventArgs(main.Columns["dgvMain_sid"].Index, 0));
+            main.CurrentCell = main["dgvMain_sid", 1];
+            int editorLines = 0;
+            using (Dialogs d = new Dialogs())
+            {
+                d.OnForm = f => { editorLines = Kit.Get<DataGridView>(f, "dgvDetail").Rows.Count - 1; f.Close(); };
+                Kit.Click(list, "tsbXG_Click");
+            }
+            Assert.Equal(Sub.GetDt("select id from t_05b where sid=@p0", main["dgvMain_sid", 1].Value).Rows.Count, editorLines);
             list.Dispose();
         }
             private static void Check(DataGridView main, int row)
@@ -94,6 +105,7 @@ namespace MivoVex.Tests
                     DataGridView g = Kit.Get<DataGridView>(f, "dgvDetail");
                     Assert.Equal(2, g.Rows.Count - 1);
                     Kit.Call(f, "dgvDetail_CellClick", g, new DataGridViewCellEventArgs(-1, 0));
+                    Kit.Get<TextBox>(f, "loadingFeeBox").Text = "";
                     g["dgvDetail_d03", 0].Value = "7";
                     Kit.Click(f, "mnuSave_Click");
                     f.Close();
