@@ -1277,7 +1277,10 @@ namespace MivoVex.UI
         private void lkbXgzbmc_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             string newzbname = string.Empty;
-            if (cmbzbName_sql.SelectedIndex == -1) return;
+            if (cmbzbName_sql.SelectedIndex == -1)
+            {
+                return;
+            }
             newzbname = Interaction.InputBox(string.Format("请在下面录入当前账本【{0}】的新名称：", cmbzbName_sql.SelectedItem.ToString()), "小贴士", "", -1, -1);
             if (!string.IsNullOrEmpty(newzbname))
             {

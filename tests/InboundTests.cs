@@ -227,6 +227,7 @@ namespace MivoVex.Tests
             Assert.Equal("RK2", main["dgvMain_sid", 0].Value);
             Kit.Get<TextBox>(list, "txtKeywords").Text = "[1";
             Kit.Click(list, "btn_search_Click");
+            Assert.Equal(1, main.Rows.Count - 1);
             Assert.Equal("RK2", main["dgvMain_sid", 0].Value);
             list.Dispose();
         }
